@@ -563,7 +563,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 					// Each element is read into a new instance (null passed in), so elements are
 					// always appended and never merged into an existing entry.
-					DataSerialization.ConditionallySelectedSnapshots item = Read(null, source);
+					DataSerialization.ConditionallySelectedSnapshots item = Read((DataSerialization.ConditionallySelectedSnapshots)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					list5.Add(item);
 				}
@@ -660,7 +660,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				{
 					List<DataSerialization.CarOverride> list5 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-					DataSerialization.CarOverride item = Read(null, source);
+					DataSerialization.CarOverride item = Read((DataSerialization.CarOverride)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					list5.Add(item);
 				}
@@ -761,7 +761,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				{
 					List<DataSerialization.ConditionallyModifiedString> list5 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-					DataSerialization.ConditionallyModifiedString item = Read(null, source);
+					DataSerialization.ConditionallyModifiedString item = Read((DataSerialization.ConditionallyModifiedString)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
 					list5.Add(item);
 				}

@@ -4,8 +4,6 @@ using ProtoBuf;
 using DataSerialization;
 
 #pragma warning disable CS1591
-namespace DataSerialization
-{
     public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -1044,4 +1042,3 @@ namespace DataSerialization
             }
         }
     }
-}

@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 using DataSerialization;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace DataSerialization
-{
     public sealed partial class TierXConfigurationSerializer : TypeModel
     {
         /// <summary>
@@ -965,6 +963,5 @@ namespace DataSerialization
         
     }
     
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

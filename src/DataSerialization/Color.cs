@@ -1,0 +1,10 @@
+namespace DataSerialization
+{
+    public struct Color
+    {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace DataSerialization
+{
+    public class ConditionallySelectedString
+    {
+        public List<ConditionallyModifiedString> Strings { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DataSerialization
+{
+    public class EligibilityCondition
+    {
+        public string Type { get; set; }
+        public EligibilityConditionDetails Details { get; set; }
+    }
+}

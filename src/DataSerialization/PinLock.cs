@@ -1,0 +1,8 @@
+namespace DataSerialization
+{
+    public class PinLock
+    {
+        public string Type { get; set; }
+        public PinLockDetails Details { get; set; }
+    }
+}

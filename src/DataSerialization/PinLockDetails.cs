@@ -1,0 +1,7 @@
+namespace DataSerialization
+{
+    public class PinLockDetails
+    {
+        public int IntValue { get; set; }
+    }
+}

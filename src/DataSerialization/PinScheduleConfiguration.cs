@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace DataSerialization
+{
+    public class PinScheduleConfiguration
+    {
+        public List<PinSequence> Sequences { get; set; }
+    }
+}

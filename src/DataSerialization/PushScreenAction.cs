@@ -1,0 +1,7 @@
+namespace DataSerialization
+{
+    public class PushScreenAction
+    {
+        public string ScreenID { get; set; }
+    }
+}

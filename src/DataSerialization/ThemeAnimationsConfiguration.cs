@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace DataSerialization
+{
+    public class ThemeAnimationsConfiguration
+    {
+        public List<ThemeAnimationDetail> Animations { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DataSerialization
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+    }
+}

@@ -1,0 +1,9 @@
+namespace DataSerialization
+{
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+    }
+}
