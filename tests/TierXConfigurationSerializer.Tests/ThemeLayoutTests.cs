@@ -1,53 +1,117 @@
 using System.Collections.Generic;
-using System.IO;
 using DataSerialization;
 using Xunit;
+using static TestData;
 
 public class ThemeLayoutTests
 {
-    private static readonly TierXConfigurationSerializer Model = new TierXConfigurationSerializer();
-
     [Fact]
-    public void ThemeLayoutWithPinsTemplateAndPopupReadsBackEqual()
+    public void ThemeLayoutReadsBackEqual()
     {
-        var layout = new ThemeLayout
-        {
-            Name = "Tier 1",
-            PinTemplates = new List<PinTemplate>
-            {
-                new PinTemplate
-                {
-                    TemplateName = "Race",
-                    Position = new Vector2 { x = 1, y = 2 },
-                    Textures = new Dictionary<string, TextureDetail>
-                    {
-                        ["BACK_NORMAL"] = new TextureDetail { Name = "pin_back", Scale = new Vector2 { x = 1, y = 1 } },
-                        ["LOCK"] = new TextureDetail { Name = "pin_lock", AppendThemeChoiceToName = true },
-                    },
-                },
-            },
-            PinDetails = new List<PinDetail>
-            {
-                new PinDetail { PinID = "pin1", TemplateName = "Race", Position = new Vector2 { x = 10, y = 20 }, EventID = 101 },
-                new PinDetail { PinID = "pin2", TemplateName = "Race", Position = new Vector2 { x = -5, y = 7.5f }, EventID = 102 },
-            },
-            CarAwardPopupData = new PopupData
-            {
-                TitleText = "New car",
-                BodyText = new List<FormatStringData>(),
-                OkButtonRequirement = new EligibilityRequirements(),
-                CancelButtonRequirement = new EligibilityRequirements(),
-                PopupRequirements = new EligibilityRequirements(),
-                ConfirmActions = new List<PopupDataButtonAction>(),
-                CancelActions = new List<PopupDataButtonAction>(),
-            },
-        };
+        var layout = Layout();
 
-        var stream = new MemoryStream();
-        Model.Serialize(stream, layout);
-        stream.Position = 0;
-        var read = (ThemeLayout)Model.Deserialize(stream, null, typeof(ThemeLayout));
+        var read = RoundTrip(layout);
 
         Assert.Equivalent(layout, read, strict: true);
+    }
+
+    [Fact]
+    public void DeepCloneGivesAnEqualGraphOfNewObjects()
+    {
+        var layout = Layout();
+
+        var clone = (ThemeLayout)Model.DeepClone(layout);
+
+        Assert.Equivalent(layout, clone, strict: true);
+        Assert.NotSame(layout, clone);
+        Assert.NotSame(layout.PinDetails[0], clone.PinDetails[0]);
+        Assert.NotSame(layout.PinDetails[0].Textures, clone.PinDetails[0].Textures);
+        Assert.NotSame(layout.CarAwardPopupData, clone.CarAwardPopupData);
+        Assert.NotSame(layout.BossPinDetails.PinDetails, clone.BossPinDetails.PinDetails);
+    }
+
+    [Fact]
+    public void MergeIntoAnExistingLayoutKeepsAbsentFieldsAndAppends()
+    {
+        var existing = new ThemeLayout
+        {
+            Name = "old",
+            Description = "kept",
+            DifficultyDeltas = new DifficultyDeltas { Easy = 1, Challenging = 2 },
+            PinDetails = new List<PinDetail> { new PinDetail { PinID = "old_pin" } },
+            EventIDsForAnimation = new[] { "1", "2" },
+            ThemeOptionLayoutDetails = new Dictionary<string, ThemeOptionLayoutDetails> { ["Blue"] = new ThemeOptionLayoutDetails { Title = "Blue" } },
+            CarAwardPopupData = new PopupData { TitleText = "old title", BodyText = new List<FormatStringData> { new FormatStringData { StringFormatBase = "old body" } } },
+        };
+        var pins = existing.PinDetails;
+        var options = existing.ThemeOptionLayoutDetails;
+        var deltas = existing.DifficultyDeltas;
+        var popup = existing.CarAwardPopupData;
+        var data = new ThemeLayout
+        {
+            Name = "new",
+            DifficultyDeltas = new DifficultyDeltas { Difficult = 3 },
+            PinDetails = new List<PinDetail> { new PinDetail { PinID = "new_pin" } },
+            EventIDsForAnimation = new[] { "3" },
+            ThemeOptionLayoutDetails = new Dictionary<string, ThemeOptionLayoutDetails> { ["Red"] = new ThemeOptionLayoutDetails { Title = "Red" } },
+            CarAwardPopupData = new PopupData { CharacterName = "Mechanic", BodyText = new List<FormatStringData> { new FormatStringData { StringFormatBase = "new body" } } },
+        };
+
+        var read = Read(Write(data), existing);
+
+        Assert.Same(existing, read);
+        Assert.Equal("new", read.Name);
+        Assert.Equal("kept", read.Description);
+        Assert.Same(pins, read.PinDetails);
+        Assert.Equal(new[] { "old_pin", "new_pin" }, read.PinDetails.ConvertAll(p => p.PinID));
+        Assert.Equal(new[] { "1", "2", "3" }, read.EventIDsForAnimation);
+        Assert.Same(options, read.ThemeOptionLayoutDetails);
+        Assert.Equal(new[] { "Blue", "Red" }, new List<string>(read.ThemeOptionLayoutDetails.Keys));
+        Assert.Same(deltas, read.DifficultyDeltas);
+        Assert.Equivalent(new DifficultyDeltas { Easy = 1, Challenging = 2, Difficult = 3 }, read.DifficultyDeltas);
+        Assert.Same(popup, read.CarAwardPopupData);
+        Assert.Equal("old title", popup.TitleText);
+        Assert.Equal("Mechanic", popup.CharacterName);
+        Assert.Equal(new[] { "old body", "new body" }, popup.BodyText.ConvertAll(b => b.StringFormatBase));
+        Assert.NotNull(popup.ConfirmActions);
+        Assert.NotNull(popup.OkButtonRequirement);
+    }
+
+    [Fact]
+    public void MergeJoinsStringModificationArraysOldThenNew()
+    {
+        var existing = new StringModification.Details { Default = "kept", StringValues = new[] { "a", "b" }, DefaultModifications = new[] { "x" } };
+        var data = new StringModification.Details { StringValues = new[] { "c" }, DefaultModifications = new[] { "y" } };
+
+        var read = Read(Write(data), existing);
+
+        Assert.Same(existing, read);
+        Assert.Equal("kept", read.Default);
+        Assert.Equal(new[] { "a", "b", "c" }, read.StringValues);
+        Assert.Equal(new[] { "x", "y" }, read.DefaultModifications);
+    }
+
+    [Fact]
+    public void PinDetailSubclassInALayoutIsRefusedOnWrite()
+    {
+        var layout = new ThemeLayout { PinDetails = new List<PinDetail> { new SpecialPin { PinID = "special" } } };
+
+        Assert.Throws<System.InvalidOperationException>(() => Write(layout));
+    }
+
+    [Fact]
+    public void FlagsThatAreAlwaysWrittenReadBackFalse()
+    {
+        var existing = new ThemeLayout { ShowTitle = true, CanSwipe = true, ThemePrizeCarIsElite = true };
+
+        var read = Read(Write(new ThemeLayout()), existing);
+
+        Assert.False(read.ShowTitle);
+        Assert.False(read.CanSwipe);
+        Assert.True(read.ThemePrizeCarIsElite);
+    }
+
+    private class SpecialPin : PinDetail
+    {
     }
 }
