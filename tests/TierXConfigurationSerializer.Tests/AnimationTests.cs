@@ -40,19 +40,4 @@ public class AnimationTests
 
         Assert.Equivalent(animations, read, strict: true);
     }
-
-    [Fact]
-    public void ZeroTimeAndFalseRequiredAreLeftOutAndKeepTheRecordsOwn()
-    {
-        var existing = new PinAnimationDetail { Name = "kept", EventTime = 5, Required = true };
-
-        var read = Read(Write(new PinAnimationDetail { PinLabel = "pin2" }), existing);
-
-        Assert.Same(existing, read);
-        Assert.Equal("kept", read.Name);
-        Assert.Equal("pin2", read.PinLabel);
-        Assert.Equal(5, read.EventTime);
-        Assert.True(read.Required);
-        Assert.NotNull(read.AnimationRequirements);
-    }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataSerialization;
+using ProtoBuf;
 using Xunit;
 using static TestData;
 
@@ -51,15 +52,90 @@ public class ModelTests
     }
 
     [Fact]
-    public void EmptyMessageGivesARecord()
+    public void WireNumbersAndValuesOutsideAnEnumAreRefused()
     {
-        Assert.NotNull(Read<ThemeLayout>(new byte[0]));
-        var snapshot = Read<ConditionallySelectedSnapshots>(new byte[0]);
-        Assert.NotNull(snapshot.Cars);
-        Assert.NotNull(snapshot.Requirements);
+        // Field 9 (PinSequence.TypeEnum) holding 8, one past Freemode.
+        Assert.Throws<ProtoException>(() => Read<PinSequence>(new byte[] { 9 << 3, 8 }));
+        // Field 24 (MatchRequirmentEnum) holding 3, one past All.
+        Assert.Throws<ProtoException>(() => Read<EligibilityConditionDetails>(new byte[] { (24 << 3) & 0x7F | 0x80, 24 << 3 >> 7, 3 }));
+        Assert.Throws<ProtoException>(() => Write(new PinSequence { TypeEnum = (PinSequence.eSequenceType)8 }));
+    }
+
+    [Fact]
+    public void SubclassInAListIsRefusedOnWrite()
+    {
+        var layout = new ThemeLayout { PinDetails = new List<PinDetail> { new SpecialPin { PinID = "special" } } };
+
+        Assert.Throws<InvalidOperationException>(() => Write(layout));
+    }
+
+    [Fact]
+    public void EmptyMessageGivesAnInitialisedRecordAndKeepsAMergedOne()
+    {
+        var existing = new PopupData { TitleText = "kept", BodyText = new List<FormatStringData> { new FormatStringData() } };
+        var body = existing.BodyText;
+
+        var layout = Read<ThemeLayout>(new byte[0]);
+        var fresh = Read<PopupData>(new byte[0]);
+        var merged = Read(new byte[0], existing);
+
+        Assert.NotNull(layout);
+        Assert.NotNull(fresh.BodyText);
+        Assert.NotNull(fresh.ConfirmActions);
+        Assert.NotNull(fresh.CancelActions);
+        Assert.NotNull(fresh.OkButtonRequirement);
+        Assert.NotNull(fresh.CancelButtonRequirement);
+        Assert.NotNull(fresh.PopupRequirements);
+        Assert.Same(existing, merged);
+        Assert.Equal("kept", merged.TitleText);
+        Assert.Same(body, merged.BodyText);
+        Assert.NotNull(merged.ConfirmActions);
+    }
+
+    [Fact]
+    public void LeftOutValuesKeepTheRecordsOwnAndAlwaysWrittenOnesOverwrite()
+    {
+        var details = new EligibilityConditionDetails
+        {
+            TimeSpanDifference = TimeSpan.FromSeconds(5),
+            MatchRequirmentEnum = EligibilityConditionDetails.ConditionMatchRequirment.One,
+            IntValue = 9,
+            Won = true,
+        };
+        var animation = new PinAnimationDetail { EventTime = 5, Required = true };
+        var layout = new ThemeLayout { ShowTitle = true, CanSwipe = true, ThemePrizeCarIsElite = true };
+
+        Read(Write(new EligibilityConditionDetails()), details);
+        Read(Write(new PinAnimationDetail()), animation);
+        Read(Write(new ThemeLayout()), layout);
+
+        Assert.Equal(TimeSpan.FromSeconds(5), details.TimeSpanDifference);
+        Assert.Equal(EligibilityConditionDetails.ConditionMatchRequirment.One, details.MatchRequirmentEnum);
+        Assert.Equal(0, details.IntValue);
+        Assert.False(details.Won);
+        Assert.Equal(5, animation.EventTime);
+        Assert.True(animation.Required);
+        Assert.True(layout.ThemePrizeCarIsElite);
+        Assert.False(layout.ShowTitle);
+        Assert.False(layout.CanSwipe);
+    }
+
+    [Fact]
+    public void IntValuesReadUnpackedAndPacked()
+    {
+        var unpacked = Write(new EligibilityConditionDetails { IntValues = new List<int> { 1, 2, 3 } });
+        // Field 22 as one length-delimited block holding the varints 1, 2 and 3.
+        var packed = new byte[] { (22 << 3 | 2) & 0x7F | 0x80, (22 << 3 | 2) >> 7, 3, 1, 2, 3 };
+
+        Assert.Equal(new[] { 1, 2, 3 }, Read<EligibilityConditionDetails>(unpacked).IntValues);
+        Assert.Equal(new[] { 1, 2, 3 }, Read<EligibilityConditionDetails>(packed).IntValues);
     }
 
     private class Unregistered
+    {
+    }
+
+    private class SpecialPin : PinDetail
     {
     }
 }

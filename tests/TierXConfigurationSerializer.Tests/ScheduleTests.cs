@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DataSerialization;
-using ProtoBuf;
 using Xunit;
 using static TestData;
 
@@ -65,13 +64,5 @@ public class ScheduleTests
         var read = RoundTrip(schedule);
 
         Assert.Equivalent(schedule, read, strict: true);
-    }
-
-    [Fact]
-    public void SequenceTypeOutsideTheEnumIsRefused()
-    {
-        // Field 9 (TypeEnum) as a varint holding 8, one past Freemode.
-        Assert.Throws<ProtoException>(() => Read<PinSequence>(new byte[] { 9 << 3, 8 }));
-        Assert.Throws<ProtoException>(() => Write(new PinSequence { TypeEnum = (PinSequence.eSequenceType)8 }));
     }
 }

@@ -75,43 +75,13 @@ public class ThemeLayoutTests
         Assert.Equal(new[] { "old body", "new body" }, popup.BodyText.ConvertAll(b => b.StringFormatBase));
         Assert.NotNull(popup.ConfirmActions);
         Assert.NotNull(popup.OkButtonRequirement);
-    }
 
-    [Fact]
-    public void MergeJoinsStringModificationArraysOldThenNew()
-    {
-        var existing = new StringModification.Details { Default = "kept", StringValues = new[] { "a", "b" }, DefaultModifications = new[] { "x" } };
-        var data = new StringModification.Details { StringValues = new[] { "c" }, DefaultModifications = new[] { "y" } };
+        var details = new StringModification.Details { Default = "kept", StringValues = new[] { "a", "b" }, DefaultModifications = new[] { "x" } };
+        var readDetails = Read(Write(new StringModification.Details { StringValues = new[] { "c" }, DefaultModifications = new[] { "y" } }), details);
 
-        var read = Read(Write(data), existing);
-
-        Assert.Same(existing, read);
-        Assert.Equal("kept", read.Default);
-        Assert.Equal(new[] { "a", "b", "c" }, read.StringValues);
-        Assert.Equal(new[] { "x", "y" }, read.DefaultModifications);
-    }
-
-    [Fact]
-    public void PinDetailSubclassInALayoutIsRefusedOnWrite()
-    {
-        var layout = new ThemeLayout { PinDetails = new List<PinDetail> { new SpecialPin { PinID = "special" } } };
-
-        Assert.Throws<System.InvalidOperationException>(() => Write(layout));
-    }
-
-    [Fact]
-    public void FlagsThatAreAlwaysWrittenReadBackFalse()
-    {
-        var existing = new ThemeLayout { ShowTitle = true, CanSwipe = true, ThemePrizeCarIsElite = true };
-
-        var read = Read(Write(new ThemeLayout()), existing);
-
-        Assert.False(read.ShowTitle);
-        Assert.False(read.CanSwipe);
-        Assert.True(read.ThemePrizeCarIsElite);
-    }
-
-    private class SpecialPin : PinDetail
-    {
+        Assert.Same(details, readDetails);
+        Assert.Equal("kept", readDetails.Default);
+        Assert.Equal(new[] { "a", "b", "c" }, readDetails.StringValues);
+        Assert.Equal(new[] { "x", "y" }, readDetails.DefaultModifications);
     }
 }
