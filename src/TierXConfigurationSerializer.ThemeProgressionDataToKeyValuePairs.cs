@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-#if WINDOWS || LINUX
 using ProtoBuf;
 using ProtoBuf.Meta;
-#endif
 
 using DataSerialization;
 
-#if WINDOWS || LINUX
 public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeModel {
     private static DataSerialization.ThemeProgressionData Read(DataSerialization.ThemeProgressionData value, ProtoBuf.ProtoReader source) {
         int fieldNumber;
@@ -652,4 +649,3 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
         }
     }
 }
-#endif
