@@ -26,9 +26,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinLockDetails();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Int32 IntValue = default;
-                        IntValue = reader.ReadInt32();
-                        obj.IntValue = IntValue;
+                        int intValue = reader.ReadInt32();
+                        obj.IntValue = intValue;
                         continue;
                 }
                 // An unrecognised field still causes the object to be created, so an input holding
@@ -60,22 +59,19 @@ using DataSerialization;
         {
             // Only the exact declared type is written; a derived instance throws, because the wire
             // format carries no subtype information.
-            if((object)obj.GetType() != typeof(global::DataSerialization.PinScheduleConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinScheduleConfiguration), obj.GetType());
+            if(obj.GetType() != typeof(global::DataSerialization.PinScheduleConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinScheduleConfiguration), obj.GetType());
             
-            var x1 = obj.Sequences;
-            if(x1 != null)
+            var sequences = obj.Sequences;
+            if(sequences != null)
             {
-                var y0 = x1;
-                foreach(var tmp1 in y0)
+                foreach(var sequence in sequences)
                 {
-                    #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                    #pragma warning restore IDE0039
                     
-                    var tok = ProtoWriter.StartSubItem(tmp1, writer);
-                    Write(tmp1, writer);
+                    var token = ProtoWriter.StartSubItem(sequence, writer);
+                    Write(sequence, writer);
                     
-                    ProtoWriter.EndSubItem(tok, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -97,38 +93,37 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp0 = obj.Sequences;
-                            var y0 = tmp0;
+                            var sequences = obj.Sequences;
+                            var originalSequences = sequences;
                             // The list is created only when the property is null, so reading into
                             // an existing object appends to its Sequences instead of discarding
                             // them.
-                            tmp0 ??= new();
+                            sequences ??= new();
                             var fieldNumber = reader.FieldNumber;
                             // Consecutive elements of a repeated field are read in one pass;
                             // TryReadFieldHeader consumes the next header only when it carries the
                             // same field number, otherwise the outer loop sees it.
                             do
                             {
-                                var tmp1 = tmp0;
                                 // Every element is a length-prefixed sub-message; StartSubItem and
                                 // EndSubItem bound the read so a short or over-long element fails
                                 // instead of spilling into the next field.
-                                var tok = ProtoReader.StartSubItem(reader);
+                                var token = ProtoReader.StartSubItem(reader);
                                 // Each element is read into a new object, so elements never share
                                 // state with the object being filled.
-                                var tmp2 = Read((global::DataSerialization.PinSequence)null, reader);
+                                var sequence = Read((global::DataSerialization.PinSequence)null, reader);
                                 
-                                ProtoReader.EndSubItem(tok, reader);
-                                tmp1.Add(tmp2);
+                                ProtoReader.EndSubItem(token, reader);
+                                sequences.Add(sequence);
                             } while(reader.TryReadFieldHeader(fieldNumber));
                             // When the list was null on entry, the freshly created list is
                             // assigned back; when the existing list was reused, items were
                             // appended in place and no assignment is needed, so earlier contents
                             // are kept rather than replaced.
-                            y0 = y0 == tmp0 ? null : tmp0;
-                            if(y0 != null)
+                            originalSequences = originalSequences == sequences ? null : sequences;
+                            if(originalSequences != null)
                             {
-                                obj.Sequences = y0;
+                                obj.Sequences = originalSequences;
                             }
                         }
                         continue;
@@ -156,25 +151,21 @@ using DataSerialization;
         /// </summary>
         static void Write(global::DataSerialization.PinSchedulerAIDriverOverrides obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != typeof(global::DataSerialization.PinSchedulerAIDriverOverrides)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSchedulerAIDriverOverrides), obj.GetType());
+            if(obj.GetType() != typeof(global::DataSerialization.PinSchedulerAIDriverOverrides)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSchedulerAIDriverOverrides), obj.GetType());
             
-            var x1 = obj.Name;
-            if(x1 != null)
+            var name = obj.Name;
+            if(name != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x1, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
-            var x2 = obj.NumberPlateString;
-            if(x2 != null)
+            var numberPlateString = obj.NumberPlateString;
+            if(numberPlateString != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(numberPlateString, writer);
             }
         }
         
@@ -194,10 +185,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSchedulerAIDriverOverrides();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp0 = reader.ReadString();
-                        if(tmp0 != null)
+                        var name = reader.ReadString();
+                        if(name != null)
                         {
-                            obj.Name = tmp0;
+                            obj.Name = name;
                         }
                         continue;
                     case 2:
@@ -206,10 +197,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSchedulerAIDriverOverrides();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp1 = reader.ReadString();
-                        if(tmp1 != null)
+                        var numberPlateString = reader.ReadString();
+                        if(numberPlateString != null)
                         {
-                            obj.NumberPlateString = tmp1;
+                            obj.NumberPlateString = numberPlateString;
                         }
                         continue;
                 }
@@ -236,136 +227,114 @@ using DataSerialization;
         /// </summary>
         static void Write(global::DataSerialization.PinSequence obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != typeof(global::DataSerialization.PinSequence)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSequence), obj.GetType());
+            if(obj.GetType() != typeof(global::DataSerialization.PinSequence)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSequence), obj.GetType());
             
-            var x1 = obj.ID;
-            if(x1 != null)
+            var id = obj.ID;
+            if(id != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x1, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(id, writer);
             }
-            var x2 = obj.Type;
-            if(x2 != null)
+            var type = obj.Type;
+            if(type != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(type, writer);
             }
-            var x3 = obj.Requirements;
-            if(x3 != null)
+            var requirements = obj.Requirements;
+            if(requirements != null)
             {
-                var y0 = x3;
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
                 // Requirements goes out as a length-prefixed sub-message under field 3; its type
                 // is whatever the matching Write overload takes.
-                var tok = ProtoWriter.StartSubItem(x3, writer);
-                Write(y0, writer);
+                var token = ProtoWriter.StartSubItem(requirements, writer);
+                Write(requirements, writer);
                 
-                ProtoWriter.EndSubItem(tok, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var x4 = obj.RewardsMultipliersID;
-            if(x4 != null)
+            var rewardsMultipliersID = obj.RewardsMultipliersID;
+            if(rewardsMultipliersID != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x4, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(rewardsMultipliersID, writer);
             }
-            var x5 = obj.Pins;
-            if(x5 != null)
+            var pins = obj.Pins;
+            if(pins != null)
             {
-                var y1 = x5;
-                foreach(var tmp2 in y1)
+                foreach(var pin in pins)
                 {
-                    #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                    #pragma warning restore IDE0039
                     
-                    var tok = ProtoWriter.StartSubItem(tmp2, writer);
-                    Write(tmp2, writer);
+                    var token = ProtoWriter.StartSubItem(pin, writer);
+                    Write(pin, writer);
                     
-                    ProtoWriter.EndSubItem(tok, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            var x6 = obj.Repeatable;
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
+            var repeatable = obj.Repeatable;
             // The booleans are written unconditionally, so a reader can tell an explicit false
             // from an absent field, though Read treats both as false unless the object was
             // pre-filled.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x6, writer);
-            var x7 = obj.AllowRestarts;
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
+            global::ProtoBuf.ProtoWriter.WriteBoolean(repeatable, writer);
+            var allowRestarts = obj.AllowRestarts;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x7, writer);
-            var x8 = obj.TimelineData;
-            if(x8 != null)
+            global::ProtoBuf.ProtoWriter.WriteBoolean(allowRestarts, writer);
+            var timelineData = obj.TimelineData;
+            if(timelineData != null)
             {
-                var y2 = x8;
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                var tok = ProtoWriter.StartSubItem(x8, writer);
-                Write(y2, writer);
+                var token = ProtoWriter.StartSubItem(timelineData, writer);
+                Write(timelineData, writer);
                 
-                ProtoWriter.EndSubItem(tok, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var x9 = obj.TypeEnum;
+            var typeEnum = obj.TypeEnum;
             // The default TypeEnum value is not written; on reading, the absent field leaves
             // TypeEnum at whatever the object already had.
-            if(x9 != default(global::DataSerialization.PinSequence.eSequenceType))
+            if(typeEnum != default(global::DataSerialization.PinSequence.eSequenceType))
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-                #pragma warning restore IDE0039
-                var tmp3 = x9;
                 // The wire numbers 0 to 7 are fixed here member by member and have to stay matched
                 // with the Read switch below; reordering the enum does not change them, but a new
                 // member needs a case in both places.
-                switch(tmp3)
+                switch(typeEnum)
                 {
                     case global::DataSerialization.PinSequence.eSequenceType.Race:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)0)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.FreeroamRacing:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)1)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.DriftRacing:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)2)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.NorthestRaceAI:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)3)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.NorthestRace:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)4)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.Challenge:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)5)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.DestinationRace:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)6)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     case global::DataSerialization.PinSequence.eSequenceType.Freemode:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((((int)7)), writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     // A value outside the listed members, for example a cast integer, throws
                     // instead of writing an undefined number.
                     default:
-                        ProtoWriter.ThrowEnumException(writer, tmp3);
+                        ProtoWriter.ThrowEnumException(writer, typeEnum);
                         break;
                 }
                 
@@ -388,10 +357,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequence();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp0 = reader.ReadString();
-                        if(tmp0 != null)
+                        var id = reader.ReadString();
+                        if(id != null)
                         {
-                            obj.ID = tmp0;
+                            obj.ID = id;
                         }
                         continue;
                     case 2:
@@ -400,10 +369,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequence();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp1 = reader.ReadString();
-                        if(tmp1 != null)
+                        var type = reader.ReadString();
+                        if(type != null)
                         {
-                            obj.Type = tmp1;
+                            obj.Type = type;
                         }
                         continue;
                     case 3:
@@ -413,17 +382,16 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp2 = obj.Requirements;
-                            var y0 = tmp2;
-                            var tok = ProtoReader.StartSubItem(reader);
+                            var requirements = obj.Requirements;
+                            var token = ProtoReader.StartSubItem(reader);
                             // The current Requirements object is passed in, so a repeated field 3
                             // merges into it rather than replacing it.
-                            var tmp3 = Read(y0, reader);
+                            var readRequirements = Read(requirements, reader);
                             
-                            ProtoReader.EndSubItem(tok, reader);
-                            if (tmp3 != null)
+                            ProtoReader.EndSubItem(token, reader);
+                            if (readRequirements != null)
                             {
-                                obj.Requirements = tmp3;
+                                obj.Requirements = readRequirements;
                             }
                         }
                         continue;
@@ -433,10 +401,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequence();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp4 = reader.ReadString();
-                        if(tmp4 != null)
+                        var rewardsMultipliersID = reader.ReadString();
+                        if(rewardsMultipliersID != null)
                         {
-                            obj.RewardsMultipliersID = tmp4;
+                            obj.RewardsMultipliersID = rewardsMultipliersID;
                         }
                         continue;
                     case 5:
@@ -446,26 +414,25 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp5 = obj.Pins;
-                            var y1 = tmp5;
-                            tmp5 ??= new();
+                            var pins = obj.Pins;
+                            var originalPins = pins;
+                            pins ??= new();
                             var fieldNumber = reader.FieldNumber;
                             do
                             {
-                                var tmp6 = tmp5;
-                                var tok = ProtoReader.StartSubItem(reader);
-                                var tmp7 = Read((global::DataSerialization.ScheduledPin)null, reader);
+                                var token = ProtoReader.StartSubItem(reader);
+                                var pin = Read((global::DataSerialization.ScheduledPin)null, reader);
                                 
-                                ProtoReader.EndSubItem(tok, reader);
-                                tmp6.Add(tmp7);
+                                ProtoReader.EndSubItem(token, reader);
+                                pins.Add(pin);
                             } while(reader.TryReadFieldHeader(fieldNumber));
                             // Same rule as for Sequences: a pre-existing Pins list keeps its items
                             // and gets the new ones appended, while a null list is replaced by the
                             // new one.
-                            y1 = y1 == tmp5 ? null : tmp5;
-                            if(y1 != null)
+                            originalPins = originalPins == pins ? null : pins;
+                            if(originalPins != null)
                             {
-                                obj.Pins = y1;
+                                obj.Pins = originalPins;
                             }
                         }
                         continue;
@@ -475,9 +442,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequence();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Boolean Repeatable = default;
-                        Repeatable = reader.ReadBoolean();
-                        obj.Repeatable = Repeatable;
+                        bool repeatable = reader.ReadBoolean();
+                        obj.Repeatable = repeatable;
                         continue;
                     case 7:
                         if(obj == null)
@@ -485,9 +451,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequence();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Boolean AllowRestarts = default;
-                        AllowRestarts = reader.ReadBoolean();
-                        obj.AllowRestarts = AllowRestarts;
+                        bool allowRestarts = reader.ReadBoolean();
+                        obj.AllowRestarts = allowRestarts;
                         continue;
                     case 8:
                         if(obj == null)
@@ -496,15 +461,14 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp8 = obj.TimelineData;
-                            var y2 = tmp8;
-                            var tok = ProtoReader.StartSubItem(reader);
-                            var tmp9 = Read(y2, reader);
+                            var timelineData = obj.TimelineData;
+                            var token = ProtoReader.StartSubItem(reader);
+                            var readTimelineData = Read(timelineData, reader);
                             
-                            ProtoReader.EndSubItem(tok, reader);
-                            if (tmp9 != null)
+                            ProtoReader.EndSubItem(token, reader);
+                            if (readTimelineData != null)
                             {
-                                obj.TimelineData = tmp9;
+                                obj.TimelineData = readTimelineData;
                             }
                         }
                         continue;
@@ -517,8 +481,8 @@ using DataSerialization;
                         // TypeEnum is read as a plain int and mapped through the same fixed table
                         // the writer uses; an unknown number such as 8 throws instead of being
                         // stored as an undefined enum value.
-                        var tmp10 = reader.ReadInt32();
-                        switch(tmp10)
+                        var wireValue = reader.ReadInt32();
+                        switch(wireValue)
                         {
                             case 0:
                                 obj.TypeEnum = global::DataSerialization.PinSequence.eSequenceType.Race;
@@ -545,7 +509,7 @@ using DataSerialization;
                                 obj.TypeEnum = global::DataSerialization.PinSequence.eSequenceType.Freemode;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(global::DataSerialization.PinSequence.eSequenceType), tmp10);
+                                reader.ThrowEnumException(typeof(global::DataSerialization.PinSequence.eSequenceType), wireValue);
                                 break;
                         }
                         continue;
@@ -573,35 +537,33 @@ using DataSerialization;
         /// </summary>
         static void Write(global::DataSerialization.PinSequence.eSequenceType obj, ProtoWriter writer)
         {
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
             switch(obj)
             {
                 case global::DataSerialization.PinSequence.eSequenceType.Race:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)0)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.FreeroamRacing:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)1)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.DriftRacing:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)2)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.NorthestRaceAI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)3)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.NorthestRace:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)4)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.Challenge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)5)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.DestinationRace:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)6)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::DataSerialization.PinSequence.eSequenceType.Freemode:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((((int)7)), writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, obj);
@@ -615,8 +577,8 @@ using DataSerialization;
         /// </summary>
         static global::DataSerialization.PinSequence.eSequenceType Read(global::DataSerialization.PinSequence.eSequenceType obj, ProtoReader reader)
         {
-            var tmp0 = reader.ReadInt32();
-            switch(tmp0)
+            var wireValue = reader.ReadInt32();
+            switch(wireValue)
             {
                 case 0:
                     return global::DataSerialization.PinSequence.eSequenceType.Race;
@@ -635,7 +597,7 @@ using DataSerialization;
                 case 7:
                     return global::DataSerialization.PinSequence.eSequenceType.Freemode;
                 default:
-                    reader.ThrowEnumException(typeof(global::DataSerialization.PinSequence.eSequenceType), tmp0);
+                    reader.ThrowEnumException(typeof(global::DataSerialization.PinSequence.eSequenceType), wireValue);
                     // Not reached when ThrowEnumException throws; it is there so every code path
                     // returns a value.
                     return default(global::DataSerialization.PinSequence.eSequenceType);
@@ -648,30 +610,24 @@ using DataSerialization;
         /// </summary>
         static void Write(global::DataSerialization.PinSequenceTimelineData obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != typeof(global::DataSerialization.PinSequenceTimelineData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSequenceTimelineData), obj.GetType());
-            var x0 = obj.ShowTimeline;
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
+            if(obj.GetType() != typeof(global::DataSerialization.PinSequenceTimelineData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinSequenceTimelineData), obj.GetType());
+            var showTimeline = obj.ShowTimeline;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x0, writer);
-            var x1 = obj.PredecessorSequence;
-            if(x1 != null)
+            global::ProtoBuf.ProtoWriter.WriteBoolean(showTimeline, writer);
+            var predecessorSequence = obj.PredecessorSequence;
+            if(predecessorSequence != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x1, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(predecessorSequence, writer);
             }
-            var x2 = obj.SuccessorSequence;
-            if(x2 != null)
+            var successorSequence = obj.SuccessorSequence;
+            if(successorSequence != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(successorSequence, writer);
             }
         }
         
@@ -691,9 +647,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequenceTimelineData();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Boolean ShowTimeline = default;
-                        ShowTimeline = reader.ReadBoolean();
-                        obj.ShowTimeline = ShowTimeline;
+                        bool showTimeline = reader.ReadBoolean();
+                        obj.ShowTimeline = showTimeline;
                         continue;
                     case 2:
                         if(obj == null)
@@ -701,10 +656,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequenceTimelineData();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp0 = reader.ReadString();
-                        if(tmp0 != null)
+                        var predecessorSequence = reader.ReadString();
+                        if(predecessorSequence != null)
                         {
-                            obj.PredecessorSequence = tmp0;
+                            obj.PredecessorSequence = predecessorSequence;
                         }
                         continue;
                     case 3:
@@ -713,10 +668,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinSequenceTimelineData();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp1 = reader.ReadString();
-                        if(tmp1 != null)
+                        var successorSequence = reader.ReadString();
+                        if(successorSequence != null)
                         {
-                            obj.SuccessorSequence = tmp1;
+                            obj.SuccessorSequence = successorSequence;
                         }
                         continue;
                 }
@@ -744,80 +699,63 @@ using DataSerialization;
         /// </summary>
         static void Write(global::DataSerialization.PinTemplate obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != typeof(global::DataSerialization.PinTemplate)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinTemplate), obj.GetType());
-            var x0 = obj.TemplateName;
-            if(x0 != null)
+            if(obj.GetType() != typeof(global::DataSerialization.PinTemplate)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinTemplate), obj.GetType());
+            var templateName = obj.TemplateName;
+            if(templateName != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(templateName, writer);
             }
-            var x1 = obj.Position;
+            var position = obj.Position;
             {
-                var y0 = x1;
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
                 // Position is written on every call, so a default position still goes onto the
                 // wire and reads back as that same value.
-                var tok = ProtoWriter.StartSubItem(null, writer);
-                Write(y0, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(position, writer);
                 
-                ProtoWriter.EndSubItem(tok, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var x2 = obj.PositionOffset;
+            var positionOffset = obj.PositionOffset;
             {
-                var y1 = x2;
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                var tok = ProtoWriter.StartSubItem(null, writer);
-                Write(y1, writer);
+                var token = ProtoWriter.StartSubItem(null, writer);
+                Write(positionOffset, writer);
                 
-                ProtoWriter.EndSubItem(tok, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            var x3 = obj.LoadingScreen;
-            if(x3 != null)
+            var loadingScreen = obj.LoadingScreen;
+            if(loadingScreen != null)
             {
-                #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                #pragma warning restore IDE0039
                 
-                global::ProtoBuf.ProtoWriter.WriteString(x3, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(loadingScreen, writer);
             }
-            var x4 = obj.ProgressIndicator;
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
+            var progressIndicator = obj.ProgressIndicator;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x4, writer);
-            var x5 = obj.ShowSelectionArrow;
-            #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
+            global::ProtoBuf.ProtoWriter.WriteBoolean(progressIndicator, writer);
+            var showSelectionArrow = obj.ShowSelectionArrow;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            #pragma warning restore IDE0039
             
-            global::ProtoBuf.ProtoWriter.WriteBoolean(x5, writer);
-            var x6 = obj.Textures;
-            if(x6 != null)
+            global::ProtoBuf.ProtoWriter.WriteBoolean(showSelectionArrow, writer);
+            var textures = obj.Textures;
+            if(textures != null)
             {
-                var y2 = x6;
                 // Each Textures entry is written as its own key/value sub-message under repeated
                 // field 7, in the collection's enumeration order.
-                foreach(var tmp1 in y2)
+                foreach(var texture in textures)
                 {
-                    #pragma warning disable IDE0039 // This may be flagged depending on how the message getters/setters are treated.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                    #pragma warning restore IDE0039
                     
                     
-                    var tok = ProtoWriter.StartSubItem(null, writer);
-                    Write(tmp1, writer);
+                    var token = ProtoWriter.StartSubItem(null, writer);
+                    Write(texture, writer);
                     
-                    ProtoWriter.EndSubItem(tok, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -838,10 +776,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinTemplate();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp0 = reader.ReadString();
-                        if(tmp0 != null)
+                        var templateName = reader.ReadString();
+                        if(templateName != null)
                         {
-                            obj.TemplateName = tmp0;
+                            obj.TemplateName = templateName;
                         }
                         continue;
                     case 2:
@@ -851,15 +789,14 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp1 = obj.Position;
-                            var y0 = tmp1;
-                            var tok = ProtoReader.StartSubItem(reader);
+                            var position = obj.Position;
+                            var token = ProtoReader.StartSubItem(reader);
                             // The current Position is passed in as the starting value, so fields
                             // missing from the sub-message keep their values from it.
-                            var tmp2 = Read(y0, reader);
+                            var readPosition = Read(position, reader);
                             
-                            ProtoReader.EndSubItem(tok, reader);
-                            obj.Position = tmp2;
+                            ProtoReader.EndSubItem(token, reader);
+                            obj.Position = readPosition;
                         }
                         continue;
                     case 3:
@@ -869,13 +806,12 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp3 = obj.PositionOffset;
-                            var y1 = tmp3;
-                            var tok = ProtoReader.StartSubItem(reader);
-                            var tmp4 = Read(y1, reader);
+                            var positionOffset = obj.PositionOffset;
+                            var token = ProtoReader.StartSubItem(reader);
+                            var readPositionOffset = Read(positionOffset, reader);
                             
-                            ProtoReader.EndSubItem(tok, reader);
-                            obj.PositionOffset = tmp4;
+                            ProtoReader.EndSubItem(token, reader);
+                            obj.PositionOffset = readPositionOffset;
                         }
                         continue;
                     case 4:
@@ -884,10 +820,10 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinTemplate();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        var tmp5 = reader.ReadString();
-                        if(tmp5 != null)
+                        var loadingScreen = reader.ReadString();
+                        if(loadingScreen != null)
                         {
-                            obj.LoadingScreen = tmp5;
+                            obj.LoadingScreen = loadingScreen;
                         }
                         continue;
                     case 5:
@@ -896,9 +832,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinTemplate();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Boolean ProgressIndicator = default;
-                        ProgressIndicator = reader.ReadBoolean();
-                        obj.ProgressIndicator = ProgressIndicator;
+                        bool progressIndicator = reader.ReadBoolean();
+                        obj.ProgressIndicator = progressIndicator;
                         continue;
                     case 6:
                         if(obj == null)
@@ -906,9 +841,8 @@ using DataSerialization;
                             obj = new global::DataSerialization.PinTemplate();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        global::System.Boolean ShowSelectionArrow = default;
-                        ShowSelectionArrow = reader.ReadBoolean();
-                        obj.ShowSelectionArrow = ShowSelectionArrow;
+                        bool showSelectionArrow = reader.ReadBoolean();
+                        obj.ShowSelectionArrow = showSelectionArrow;
                         continue;
                     case 7:
                         if(obj == null)
@@ -917,29 +851,28 @@ using DataSerialization;
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         {
-                            var tmp6 = obj.Textures;
-                            var y2 = tmp6;
-                            tmp6 ??= new();
+                            var textures = obj.Textures;
+                            var originalTextures = textures;
+                            textures ??= new();
                             var fieldNumber = reader.FieldNumber;
                             do
                             {
-                                var tmp7 = tmp6;
-                                var tok = ProtoReader.StartSubItem(reader);
+                                var token = ProtoReader.StartSubItem(reader);
                                 // Each map entry is a nested message read into a fresh key/value
                                 // pair and added through ICollection, so a repeated key goes to
                                 // the dictionary's own Add rule rather than being merged here.
-                                var tmp8 = Read(default(global::System.Collections.Generic.KeyValuePair<System.String, global::DataSerialization.TextureDetail>), reader);
+                                var texture = Read(default(global::System.Collections.Generic.KeyValuePair<System.String, global::DataSerialization.TextureDetail>), reader);
                                 
-                                ProtoReader.EndSubItem(tok, reader);
-                                ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<System.String, global::DataSerialization.TextureDetail>>)tmp7).Add(tmp8);
+                                ProtoReader.EndSubItem(token, reader);
+                                ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<System.String, global::DataSerialization.TextureDetail>>)textures).Add(texture);
                             } while(reader.TryReadFieldHeader(fieldNumber));
                             // A Textures dictionary already present is filled in place, so keys
                             // from an earlier message stay; only a null dictionary is replaced by
                             // the new one.
-                            y2 = y2 == tmp6 ? null : tmp6;
-                            if(y2 != null)
+                            originalTextures = originalTextures == textures ? null : textures;
+                            if(originalTextures != null)
                             {
-                                obj.Textures = y2;
+                                obj.Textures = originalTextures;
                             }
                         }
                         continue;
