@@ -14,57 +14,56 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static global::DataSerialization.StringModification Read(global::DataSerialization.StringModification obj, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           // The instance is created lazily on the first field and registered with NoteObject
           // before any of its members are read, so reference tracking in the reader can resolve
           // it. Every case repeats this step because any field may arrive first.
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification modification = new global::DataSerialization.StringModification();
-            ProtoReader.NoteObject((object) modification, reader);
+            ProtoReader.NoteObject(modification, reader);
             obj = modification;
           }
-          string str = reader.ReadString();
+          string type = reader.ReadString();
           // A null string leaves the existing Type untouched rather than clearing it.
-          if (str != null)
+          if (type != null)
           {
-            obj.Type = str;
+            obj.Type = type;
             continue;
           }
           continue;
         case 2:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification modification1 = new global::DataSerialization.StringModification();
-            ProtoReader.NoteObject((object) modification1, reader);
+            ProtoReader.NoteObject(modification1, reader);
             obj = modification1;
           }
           // The existing Details is passed down so that fields in the stream merge into it instead
           // of replacing it wholesale.
-          global::DataSerialization.StringModification.Details modificationDetails1 = obj.ModificationDetails;
+          global::DataSerialization.StringModification.Details modificationDetails = obj.ModificationDetails;
           // StartSubItem and EndSubItem must bracket the nested Read exactly. Together they bound
           // the length-prefixed submessage, so the nested loop stops at its end and does not
           // consume the parent's fields.
-          SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          global::DataSerialization.StringModification.Details details1 = global::TierXConfigurationSerializer.Read(modificationDetails1, reader);
-          ProtoReader.EndSubItem(token1, reader);
-          global::DataSerialization.StringModification.Details details2 = details1;
-          if (details2 != null)
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          global::DataSerialization.StringModification.Details readDetails = global::TierXConfigurationSerializer.Read(modificationDetails, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if (readDetails != null)
           {
-            obj.ModificationDetails = details2;
+            obj.ModificationDetails = readDetails;
             continue;
           }
           continue;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification modification2 = new global::DataSerialization.StringModification();
-            ProtoReader.NoteObject((object) modification2, reader);
+            ProtoReader.NoteObject(modification2, reader);
             obj = modification2;
           }
           // Unknown field numbers are skipped, so data written with extra fields still loads. The
@@ -75,10 +74,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     }
     // This covers a message with no fields at all, where the loop never runs. It keeps the
     // never-null guarantee.
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::DataSerialization.StringModification modification = new global::DataSerialization.StringModification();
-      ProtoReader.NoteObject((object) modification, reader);
+      ProtoReader.NoteObject(modification, reader);
       obj = modification;
     }
     return obj;
@@ -90,61 +89,61 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static void Write(global::DataSerialization.StringModification.Details obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (global::DataSerialization.StringModification.Details))
+    if (obj.GetType() != typeof (global::DataSerialization.StringModification.Details))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::DataSerialization.StringModification.Details), obj.GetType());
-    string str1 = obj.Default;
+    string defaultValue = obj.Default;
     // Null strings are omitted entirely, so a reader sees them as absent and keeps whatever value
     // it already had.
-    if (str1 != null)
+    if (defaultValue != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(str1, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(defaultValue, writer);
     }
-    string str2 = obj.StringValue;
-    if (str2 != null)
+    string stringValue = obj.StringValue;
+    if (stringValue != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(str2, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(stringValue, writer);
     }
     string[] stringValues = obj.StringValues;
     if (stringValues != null)
     {
       // Each array element is written as its own repeated field 3. Null elements are dropped, so
       // an array of {"a", null, "b"} reads back as {"a", "b"}.
-      foreach (string str3 in stringValues)
+      foreach (string value in stringValues)
       {
-        if (str3 != null)
+        if (value != null)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.ProtoWriter.WriteString(str3, writer);
+          global::ProtoBuf.ProtoWriter.WriteString(value, writer);
         }
       }
     }
-    string str4 = obj.ThemeID;
-    if (str4 != null)
+    string themeID = obj.ThemeID;
+    if (themeID != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(str4, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(themeID, writer);
     }
     // Translate and Offset are always written, even when they are false or zero, unlike the
     // optional string fields.
-    bool flag = obj.Translate;
+    bool translate = obj.Translate;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
-    int num = obj.Offset;
+    global::ProtoBuf.ProtoWriter.WriteBoolean(translate, writer);
+    int offset = obj.Offset;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+    global::ProtoBuf.ProtoWriter.WriteInt32(offset, writer);
     string[] defaultModifications = obj.DefaultModifications;
     // A null DefaultModifications ends the method. This is only safe because field 7 is the last
     // field written.
     if (defaultModifications == null)
       return;
-    foreach (string str3 in defaultModifications)
+    foreach (string value in defaultModifications)
     {
-      if (str3 != null)
+      if (value != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(str3, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(value, writer);
       }
     }
   }
@@ -155,48 +154,48 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static global::DataSerialization.StringModification.Details Read(global::DataSerialization.StringModification.Details obj, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
-          string str = reader.ReadString();
-          if (str != null)
+          string defaultValue = reader.ReadString();
+          if (defaultValue != null)
           {
-            obj.Default = str;
+            obj.Default = defaultValue;
             continue;
           }
           continue;
         case 2:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
-          string str1 = reader.ReadString();
-          if (str1 != null)
+          string stringValue = reader.ReadString();
+          if (stringValue != null)
           {
-            obj.StringValue = str1;
+            obj.StringValue = stringValue;
             continue;
           }
           continue;
         case 3:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
-          string[] stringValues1 = obj.StringValues;
-          List<string> stringList1 = new List<string>();
+          string[] stringValues = obj.StringValues;
+          List<string> readStringValues = new List<string>();
           // All consecutive occurrences of the same field number are collected in one pass.
           // TryReadFieldHeader only consumes the next header when it matches, so any other field
           // is left for the outer loop.
@@ -205,119 +204,117 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
           {
             // A null from ReadString is stored as it is. Unlike the scalar fields, array elements
             // are not filtered.
-            stringList1.Add(reader.ReadString());
+            readStringValues.Add(reader.ReadString());
           }
           while (reader.TryReadFieldHeader(fieldNumber1));
           // The new array is old length plus read count. For example, an existing array of 2 items
           // plus 3 read items gives a length of 5, with the old items first at indexes 0 to 1 and
           // the new items at 2 to 4.
-          string[] strArray1 = stringValues1;
+          string[] strArray1 = stringValues;
           int num1;
-          if (stringValues1 == null)
+          if (stringValues == null)
             num1 = 0;
           else
             num1 = strArray1.Length;
           int length1 = num1;
-          string[] array = new string[length1 + stringList1.Count];
+          string[] array = new string[length1 + readStringValues.Count];
           // A null existing array is treated as length 0, so the copy is skipped and only the read
           // items are kept.
           if (length1 != 0)
-            stringValues1.CopyTo((Array) array, 0);
-          stringList1.CopyTo(array, length1);
-          string[] strArray2 = array;
+            stringValues.CopyTo(array, 0);
+          readStringValues.CopyTo(array, length1);
           // The array was just allocated and is never null here, so StringValues is always
           // reassigned to the merged copy.
-          if (strArray2 != null)
+          if (array != null)
           {
-            obj.StringValues = strArray2;
+            obj.StringValues = array;
             continue;
           }
           continue;
         case 4:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
-          string str2 = reader.ReadString();
-          if (str2 != null)
+          string themeID = reader.ReadString();
+          if (themeID != null)
           {
-            obj.ThemeID = str2;
+            obj.ThemeID = themeID;
             continue;
           }
           continue;
         case 5:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
           // Booleans and integers are assigned unconditionally, with no null test, since they are
           // value types.
-          bool flag = reader.ReadBoolean();
-          obj.Translate = flag;
+          bool translate = reader.ReadBoolean();
+          obj.Translate = translate;
           continue;
         case 6:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
-          int num2 = reader.ReadInt32();
-          obj.Offset = num2;
+          int offset = reader.ReadInt32();
+          obj.Offset = offset;
           continue;
         case 7:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
           // This uses the same append-merge as field 3, applied to DefaultModifications.
-          string[] defaultModifications1 = obj.DefaultModifications;
-          List<string> stringList2 = new List<string>();
+          string[] defaultModifications = obj.DefaultModifications;
+          List<string> readDefaultModifications = new List<string>();
           int fieldNumber2 = reader.FieldNumber;
           do
           {
-            stringList2.Add(reader.ReadString());
+            readDefaultModifications.Add(reader.ReadString());
           }
           while (reader.TryReadFieldHeader(fieldNumber2));
-          string[] strArray3 = defaultModifications1;
+          string[] strArray3 = defaultModifications;
           int num3;
-          if (defaultModifications1 == null)
+          if (defaultModifications == null)
             num3 = 0;
           else
             num3 = strArray3.Length;
           int length2 = num3;
-          string[] array1 = new string[length2 + stringList2.Count];
+          string[] array1 = new string[length2 + readDefaultModifications.Count];
           if (length2 != 0)
-            defaultModifications1.CopyTo((Array) array1, 0);
-          stringList2.CopyTo(array1, length2);
-          string[] strArray4 = array1;
-          if (strArray4 != null)
+            defaultModifications.CopyTo(array1, 0);
+          readDefaultModifications.CopyTo(array1, length2);
+          if (array1 != null)
           {
-            obj.DefaultModifications = strArray4;
+            obj.DefaultModifications = array1;
             continue;
           }
           continue;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-            ProtoReader.NoteObject((object) details1, reader);
+            ProtoReader.NoteObject(details1, reader);
             obj = details1;
           }
           reader.SkipField();
           continue;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::DataSerialization.StringModification.Details details1 = new global::DataSerialization.StringModification.Details();
-      ProtoReader.NoteObject((object) details1, reader);
+      ProtoReader.NoteObject(details1, reader);
       obj = details1;
     }
     return obj;
@@ -329,13 +326,13 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static void Write(global::DataSerialization.TextureDetail obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (global::DataSerialization.TextureDetail))
+    if (obj.GetType() != typeof (global::DataSerialization.TextureDetail))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::DataSerialization.TextureDetail), obj.GetType());
-    string str = obj.Name;
-    if (str != null)
+    string name = obj.Name;
+    if (name != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(name, writer);
     }
     // Offset and Scale are always written, even at their default values, so a reader always
     // overwrites both.
@@ -343,21 +340,21 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     // StartSubItem gets null instead of the value because Vector2 is passed by value here. No
     // object identity is tracked for it, unlike the reference types written elsewhere.
-    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::TierXConfigurationSerializer.Write(offset, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
     global::DataSerialization.Vector2 scale = obj.Scale;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::TierXConfigurationSerializer.Write(scale, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
-    bool flag = obj.AppendThemeChoiceToName;
+    bool appendThemeChoiceToName = obj.AppendThemeChoiceToName;
     // AppendThemeChoiceToName is written only when true. A false value is absent in the stream, so
     // it relies on the reader's default or existing value.
-    if (!flag)
+    if (!appendThemeChoiceToName)
       return;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+    global::ProtoBuf.ProtoWriter.WriteBoolean(appendThemeChoiceToName, writer);
   }
 
   /// <summary>
@@ -365,30 +362,30 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static global::DataSerialization.TextureDetail Read(global::DataSerialization.TextureDetail obj, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-            ProtoReader.NoteObject((object) textureDetail, reader);
+            ProtoReader.NoteObject(textureDetail, reader);
             obj = textureDetail;
           }
-          string str = reader.ReadString();
-          if (str != null)
+          string name = reader.ReadString();
+          if (name != null)
           {
-            obj.Name = str;
+            obj.Name = name;
             continue;
           }
           continue;
         case 2:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-            ProtoReader.NoteObject((object) textureDetail, reader);
+            ProtoReader.NoteObject(textureDetail, reader);
             obj = textureDetail;
           }
           // The current Offset is passed in as the merge base. The returned value is then always
@@ -396,50 +393,48 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
           // otherwise reach obj.
           global::DataSerialization.Vector2 offset = obj.Offset;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          global::DataSerialization.Vector2 vector2_1 = global::TierXConfigurationSerializer.Read(offset, reader);
+          global::DataSerialization.Vector2 readOffset = global::TierXConfigurationSerializer.Read(offset, reader);
           ProtoReader.EndSubItem(token1, reader);
-          global::DataSerialization.Vector2 vector2_2 = vector2_1;
-          obj.Offset = vector2_2;
+          obj.Offset = readOffset;
           continue;
         case 3:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-            ProtoReader.NoteObject((object) textureDetail, reader);
+            ProtoReader.NoteObject(textureDetail, reader);
             obj = textureDetail;
           }
           global::DataSerialization.Vector2 scale = obj.Scale;
           SubItemToken token2 = ProtoReader.StartSubItem(reader);
-          global::DataSerialization.Vector2 vector2_3 = global::TierXConfigurationSerializer.Read(scale, reader);
+          global::DataSerialization.Vector2 readScale = global::TierXConfigurationSerializer.Read(scale, reader);
           ProtoReader.EndSubItem(token2, reader);
-          global::DataSerialization.Vector2 vector2_4 = vector2_3;
-          obj.Scale = vector2_4;
+          obj.Scale = readScale;
           continue;
         case 4:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-            ProtoReader.NoteObject((object) textureDetail, reader);
+            ProtoReader.NoteObject(textureDetail, reader);
             obj = textureDetail;
           }
-          bool flag = reader.ReadBoolean();
-          obj.AppendThemeChoiceToName = flag;
+          bool appendThemeChoiceToName = reader.ReadBoolean();
+          obj.AppendThemeChoiceToName = appendThemeChoiceToName;
           continue;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-            ProtoReader.NoteObject((object) textureDetail, reader);
+            ProtoReader.NoteObject(textureDetail, reader);
             obj = textureDetail;
           }
           reader.SkipField();
           continue;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::DataSerialization.TextureDetail textureDetail = new global::DataSerialization.TextureDetail();
-      ProtoReader.NoteObject((object) textureDetail, reader);
+      ProtoReader.NoteObject(textureDetail, reader);
       obj = textureDetail;
     }
     return obj;
@@ -451,26 +446,25 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static void Write(global::DataSerialization.ThemeAnimationDetail obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (global::DataSerialization.ThemeAnimationDetail))
+    if (obj.GetType() != typeof (global::DataSerialization.ThemeAnimationDetail))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::DataSerialization.ThemeAnimationDetail), obj.GetType());
-    string str = obj.Name;
-    if (str != null)
+    string name = obj.Name;
+    if (name != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(name, writer);
     }
     List<global::DataSerialization.PinAnimationDetail> pinAnimations = obj.PinAnimations;
     if (pinAnimations != null)
     {
-      List<global::DataSerialization.PinAnimationDetail> animationDetailList = pinAnimations;
       // Each element is written with the same field number. List elements are not tested for null
       // before Write, and Write calls GetType on its argument.
-      foreach (global::DataSerialization.PinAnimationDetail pinAnimationDetail in animationDetailList)
+      foreach (global::DataSerialization.PinAnimationDetail pinAnimationDetail in pinAnimations)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         // The element itself is passed to StartSubItem, unlike the Vector2 case, so the writer can
         // track it as a reference object.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pinAnimationDetail, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pinAnimationDetail, writer);
         global::TierXConfigurationSerializer.Write(pinAnimationDetail, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -478,11 +472,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     List<global::DataSerialization.EventSelectEvent> eventSelectEvents = obj.EventSelectEvents;
     if (eventSelectEvents != null)
     {
-      List<global::DataSerialization.EventSelectEvent> selectEventList = eventSelectEvents;
-      foreach (global::DataSerialization.EventSelectEvent eventSelectEvent in selectEventList)
+      foreach (global::DataSerialization.EventSelectEvent eventSelectEvent in eventSelectEvents)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) eventSelectEvent, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(eventSelectEvent, writer);
         global::TierXConfigurationSerializer.Write(eventSelectEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -490,11 +483,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     List<global::DataSerialization.SoundEventDetail> soundEvents = obj.SoundEvents;
     if (soundEvents != null)
     {
-      List<global::DataSerialization.SoundEventDetail> eventDetailList = soundEvents;
-      foreach (global::DataSerialization.SoundEventDetail soundEventDetail in eventDetailList)
+      foreach (global::DataSerialization.SoundEventDetail soundEventDetail in soundEvents)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) soundEventDetail, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(soundEventDetail, writer);
         global::TierXConfigurationSerializer.Write(soundEventDetail, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -503,7 +495,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     if (animationRequirements != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) animationRequirements, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(animationRequirements, writer);
       global::TierXConfigurationSerializer.Write(animationRequirements, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -512,11 +504,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
     // field.
     if (initEventSelectEvents == null)
       return;
-    List<global::DataSerialization.EventSelectEvent> selectEventList1 = initEventSelectEvents;
-    foreach (global::DataSerialization.EventSelectEvent eventSelectEvent in selectEventList1)
+    foreach (global::DataSerialization.EventSelectEvent eventSelectEvent in initEventSelectEvents)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) eventSelectEvent, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(eventSelectEvent, writer);
       global::TierXConfigurationSerializer.Write(eventSelectEvent, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -528,182 +519,177 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static global::DataSerialization.ThemeAnimationDetail Read(global::DataSerialization.ThemeAnimationDetail obj, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
-          string str = reader.ReadString();
-          if (str != null)
+          string name = reader.ReadString();
+          if (name != null)
           {
-            obj.Name = str;
+            obj.Name = name;
             continue;
           }
           continue;
         case 2:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
           // The original reference is kept so the code can tell later whether a new list had to be
           // created.
-          List<global::DataSerialization.PinAnimationDetail> animationDetailList1 = obj.PinAnimations;
-          List<global::DataSerialization.PinAnimationDetail> animationDetailList2 = animationDetailList1;
-          if (animationDetailList1 == null)
-            animationDetailList1 = new List<global::DataSerialization.PinAnimationDetail>();
+          List<global::DataSerialization.PinAnimationDetail> pinAnimations = obj.PinAnimations;
+          List<global::DataSerialization.PinAnimationDetail> originalPinAnimations = pinAnimations;
+          if (pinAnimations == null)
+            pinAnimations = new List<global::DataSerialization.PinAnimationDetail>();
           int fieldNumber1 = reader.FieldNumber;
           do
           {
-            List<global::DataSerialization.PinAnimationDetail> animationDetailList3 = animationDetailList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // Passing null makes each element a new PinAnimationDetail, so repeated occurrences
             // add elements rather than overwrite earlier ones.
             global::DataSerialization.PinAnimationDetail animationDetail = global::TierXConfigurationSerializer.Read((global::DataSerialization.PinAnimationDetail) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            animationDetailList3.Add(animationDetail);
+            pinAnimations.Add(animationDetail);
           }
           while (reader.TryReadFieldHeader(fieldNumber1));
           // When the existing list was reused, items were added in place, and reassigning the
           // property is skipped. A newly created list is assigned to PinAnimations.
-          List<global::DataSerialization.PinAnimationDetail> animationDetailList4 = object.ReferenceEquals((object) animationDetailList2, (object) animationDetailList1) ? (List<global::DataSerialization.PinAnimationDetail>) null : animationDetailList1;
-          if (animationDetailList4 != null)
+          List<global::DataSerialization.PinAnimationDetail> newPinAnimations = object.ReferenceEquals(originalPinAnimations, pinAnimations) ? null : pinAnimations;
+          if (newPinAnimations != null)
           {
-            obj.PinAnimations = animationDetailList4;
+            obj.PinAnimations = newPinAnimations;
             continue;
           }
           continue;
         case 3:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
-          List<global::DataSerialization.EventSelectEvent> selectEventList1 = obj.EventSelectEvents;
-          List<global::DataSerialization.EventSelectEvent> selectEventList2 = selectEventList1;
-          if (selectEventList1 == null)
-            selectEventList1 = new List<global::DataSerialization.EventSelectEvent>();
+          List<global::DataSerialization.EventSelectEvent> eventSelectEvents = obj.EventSelectEvents;
+          List<global::DataSerialization.EventSelectEvent> originalEventSelectEvents = eventSelectEvents;
+          if (eventSelectEvents == null)
+            eventSelectEvents = new List<global::DataSerialization.EventSelectEvent>();
           int fieldNumber2 = reader.FieldNumber;
           do
           {
-            List<global::DataSerialization.EventSelectEvent> selectEventList3 = selectEventList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             global::DataSerialization.EventSelectEvent eventSelectEvent = global::TierXConfigurationSerializer.Read((global::DataSerialization.EventSelectEvent) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            selectEventList3.Add(eventSelectEvent);
+            eventSelectEvents.Add(eventSelectEvent);
           }
           while (reader.TryReadFieldHeader(fieldNumber2));
-          List<global::DataSerialization.EventSelectEvent> selectEventList4 = object.ReferenceEquals((object) selectEventList2, (object) selectEventList1) ? (List<global::DataSerialization.EventSelectEvent>) null : selectEventList1;
-          if (selectEventList4 != null)
+          List<global::DataSerialization.EventSelectEvent> newEventSelectEvents = object.ReferenceEquals(originalEventSelectEvents, eventSelectEvents) ? null : eventSelectEvents;
+          if (newEventSelectEvents != null)
           {
-            obj.EventSelectEvents = selectEventList4;
+            obj.EventSelectEvents = newEventSelectEvents;
             continue;
           }
           continue;
         case 4:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
-          List<global::DataSerialization.SoundEventDetail> soundEventDetailList1 = obj.SoundEvents;
-          List<global::DataSerialization.SoundEventDetail> soundEventDetailList2 = soundEventDetailList1;
-          if (soundEventDetailList1 == null)
-            soundEventDetailList1 = new List<global::DataSerialization.SoundEventDetail>();
+          List<global::DataSerialization.SoundEventDetail> soundEvents = obj.SoundEvents;
+          List<global::DataSerialization.SoundEventDetail> originalSoundEvents = soundEvents;
+          if (soundEvents == null)
+            soundEvents = new List<global::DataSerialization.SoundEventDetail>();
           int fieldNumber3 = reader.FieldNumber;
           do
           {
-            List<global::DataSerialization.SoundEventDetail> soundEventDetailList3 = soundEventDetailList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             global::DataSerialization.SoundEventDetail soundEventDetail = global::TierXConfigurationSerializer.Read((global::DataSerialization.SoundEventDetail) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            soundEventDetailList3.Add(soundEventDetail);
+            soundEvents.Add(soundEventDetail);
           }
           while (reader.TryReadFieldHeader(fieldNumber3));
-          List<global::DataSerialization.SoundEventDetail> soundEventDetailList4 = object.ReferenceEquals((object) soundEventDetailList2, (object) soundEventDetailList1) ? (List<global::DataSerialization.SoundEventDetail>) null : soundEventDetailList1;
-          if (soundEventDetailList4 != null)
+          List<global::DataSerialization.SoundEventDetail> newSoundEvents = object.ReferenceEquals(originalSoundEvents, soundEvents) ? null : soundEvents;
+          if (newSoundEvents != null)
           {
-            obj.SoundEvents = soundEventDetailList4;
+            obj.SoundEvents = newSoundEvents;
             continue;
           }
           continue;
         case 5:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
           // AnimationRequirements is a single nested message, so a repeated field 5 merges into
           // the existing instance rather than appending.
           global::DataSerialization.EligibilityRequirements animationRequirements = obj.AnimationRequirements;
-          SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          global::DataSerialization.EligibilityRequirements eligibilityRequirements1 = global::TierXConfigurationSerializer.Read(animationRequirements, reader);
-          ProtoReader.EndSubItem(token1, reader);
-          global::DataSerialization.EligibilityRequirements eligibilityRequirements2 = eligibilityRequirements1;
+          SubItemToken requirementsToken = ProtoReader.StartSubItem(reader);
+          global::DataSerialization.EligibilityRequirements readRequirements = global::TierXConfigurationSerializer.Read(animationRequirements, reader);
+          ProtoReader.EndSubItem(requirementsToken, reader);
           // A null result would keep the old requirements, although the called Read is expected to
           // return an instance.
-          if (eligibilityRequirements2 != null)
+          if (readRequirements != null)
           {
-            obj.AnimationRequirements = eligibilityRequirements2;
+            obj.AnimationRequirements = readRequirements;
             continue;
           }
           continue;
         case 6:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
-          List<global::DataSerialization.EventSelectEvent> selectEventList5 = obj.InitEventSelectEvents;
-          List<global::DataSerialization.EventSelectEvent> selectEventList6 = selectEventList5;
-          if (selectEventList5 == null)
-            selectEventList5 = new List<global::DataSerialization.EventSelectEvent>();
+          List<global::DataSerialization.EventSelectEvent> initEventSelectEvents = obj.InitEventSelectEvents;
+          List<global::DataSerialization.EventSelectEvent> originalInitEventSelectEvents = initEventSelectEvents;
+          if (initEventSelectEvents == null)
+            initEventSelectEvents = new List<global::DataSerialization.EventSelectEvent>();
           int fieldNumber4 = reader.FieldNumber;
           do
           {
-            List<global::DataSerialization.EventSelectEvent> selectEventList7 = selectEventList5;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             global::DataSerialization.EventSelectEvent eventSelectEvent = global::TierXConfigurationSerializer.Read((global::DataSerialization.EventSelectEvent) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            selectEventList7.Add(eventSelectEvent);
+            initEventSelectEvents.Add(eventSelectEvent);
           }
           while (reader.TryReadFieldHeader(fieldNumber4));
           // This uses the same reuse check as the other lists: only a list created here is written
           // back to InitEventSelectEvents.
-          List<global::DataSerialization.EventSelectEvent> selectEventList8 = object.ReferenceEquals((object) selectEventList6, (object) selectEventList5) ? (List<global::DataSerialization.EventSelectEvent>) null : selectEventList5;
-          if (selectEventList8 != null)
+          List<global::DataSerialization.EventSelectEvent> newInitEventSelectEvents = object.ReferenceEquals(originalInitEventSelectEvents, initEventSelectEvents) ? null : initEventSelectEvents;
+          if (newInitEventSelectEvents != null)
           {
-            obj.InitEventSelectEvents = selectEventList8;
+            obj.InitEventSelectEvents = newInitEventSelectEvents;
             continue;
           }
           continue;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-            ProtoReader.NoteObject((object) animationDetail, reader);
+            ProtoReader.NoteObject(animationDetail, reader);
             obj = animationDetail;
           }
           reader.SkipField();
           continue;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::DataSerialization.ThemeAnimationDetail animationDetail = new global::DataSerialization.ThemeAnimationDetail();
-      ProtoReader.NoteObject((object) animationDetail, reader);
+      ProtoReader.NoteObject(animationDetail, reader);
       obj = animationDetail;
     }
     return obj;
@@ -716,16 +702,15 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static void Write(global::DataSerialization.ThemeAnimationsConfiguration obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if ((object) obj.GetType() != typeof (global::DataSerialization.ThemeAnimationsConfiguration))
+    if (obj.GetType() != typeof (global::DataSerialization.ThemeAnimationsConfiguration))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::DataSerialization.ThemeAnimationsConfiguration), obj.GetType());
     List<global::DataSerialization.ThemeAnimationDetail> animations = obj.Animations;
     if (animations == null)
       return;
-    List<global::DataSerialization.ThemeAnimationDetail> animationDetailList = animations;
-    foreach (global::DataSerialization.ThemeAnimationDetail animationDetail in animationDetailList)
+    foreach (global::DataSerialization.ThemeAnimationDetail animationDetail in animations)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) animationDetail, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(animationDetail, writer);
       global::TierXConfigurationSerializer.Write(animationDetail, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -737,56 +722,55 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
   /// </summary>
   private static global::DataSerialization.ThemeAnimationsConfiguration Read(global::DataSerialization.ThemeAnimationsConfiguration obj, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationsConfiguration animationsConfiguration = new global::DataSerialization.ThemeAnimationsConfiguration();
-            ProtoReader.NoteObject((object) animationsConfiguration, reader);
+            ProtoReader.NoteObject(animationsConfiguration, reader);
             obj = animationsConfiguration;
           }
-          List<global::DataSerialization.ThemeAnimationDetail> animationDetailList1 = obj.Animations;
-          List<global::DataSerialization.ThemeAnimationDetail> animationDetailList2 = animationDetailList1;
-          if (animationDetailList1 == null)
-            animationDetailList1 = new List<global::DataSerialization.ThemeAnimationDetail>();
+          List<global::DataSerialization.ThemeAnimationDetail> animations = obj.Animations;
+          List<global::DataSerialization.ThemeAnimationDetail> originalAnimations = animations;
+          if (animations == null)
+            animations = new List<global::DataSerialization.ThemeAnimationDetail>();
           // All adjacent field 1 entries are consumed together. Field 1 entries that are not
           // adjacent re-enter this case and keep appending to the same list.
           int fieldNumber = reader.FieldNumber;
           do
           {
-            List<global::DataSerialization.ThemeAnimationDetail> animationDetailList3 = animationDetailList1;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             global::DataSerialization.ThemeAnimationDetail animationDetail = global::TierXConfigurationSerializer.Read((global::DataSerialization.ThemeAnimationDetail) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            animationDetailList3.Add(animationDetail);
+            animations.Add(animationDetail);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
-          List<global::DataSerialization.ThemeAnimationDetail> animationDetailList4 = object.ReferenceEquals((object) animationDetailList2, (object) animationDetailList1) ? (List<global::DataSerialization.ThemeAnimationDetail>) null : animationDetailList1;
-          if (animationDetailList4 != null)
+          List<global::DataSerialization.ThemeAnimationDetail> newAnimations = object.ReferenceEquals(originalAnimations, animations) ? null : animations;
+          if (newAnimations != null)
           {
-            obj.Animations = animationDetailList4;
+            obj.Animations = newAnimations;
             continue;
           }
           continue;
         default:
-          if ((object) obj == null)
+          if (obj == null)
           {
             global::DataSerialization.ThemeAnimationsConfiguration animationsConfiguration = new global::DataSerialization.ThemeAnimationsConfiguration();
-            ProtoReader.NoteObject((object) animationsConfiguration, reader);
+            ProtoReader.NoteObject(animationsConfiguration, reader);
             obj = animationsConfiguration;
           }
           reader.SkipField();
           continue;
       }
     }
-    if ((object) obj == null)
+    if (obj == null)
     {
       global::DataSerialization.ThemeAnimationsConfiguration animationsConfiguration = new global::DataSerialization.ThemeAnimationsConfiguration();
-      ProtoReader.NoteObject((object) animationsConfiguration, reader);
+      ProtoReader.NoteObject(animationsConfiguration, reader);
       obj = animationsConfiguration;
     }
     return obj;
