@@ -12,10 +12,10 @@
         /// </summary>
         private static DataSerialization.ThemeLayout Read(DataSerialization.ThemeLayout obj, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop
             // stops at the right boundary without knowing the length itself.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
                 string str;
                 ProtoBuf.SubItemToken token;
@@ -48,7 +48,7 @@
                 // Each case number is a wire field number. These must match the numbers used by
                 // the writer for ThemeLayout, and a number must never be reused for a different
                 // member, or older data will decode into the wrong property.
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -272,7 +272,7 @@
                         obj.ShowObjective = flag;
                         break;
                     }
-                    case 0x10:
+                    case 16:
                     {
                         if (obj == null)
                         {
@@ -284,7 +284,7 @@
                         obj.ShowTierText = flag;
                         break;
                     }
-                    case 0x11:
+                    case 17:
                     {
                         if (obj == null)
                         {
@@ -296,7 +296,7 @@
                         obj.ShowSelectedThemeDescription = flag;
                         break;
                     }
-                    case 0x12:
+                    case 18:
                     {
                         if (obj == null)
                         {
@@ -311,7 +311,7 @@
                         }
                         break;
                     }
-                    case 0x13:
+                    case 19:
                     {
                         if (obj == null)
                         {
@@ -345,13 +345,12 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.TimelinePinDetails> pins = list;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each item starts from null, so every pin is a fresh
                             // TimelinePinDetails and never merges into an earlier one.
                             DataSerialization.TimelinePinDetails details2 = Read((DataSerialization.TimelinePinDetails)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            pins.Add(details2);
+                            list.Add(details2);
                         }
                         while (source.TryReadFieldHeader(num2));
                         // If the existing list was reused, the items were already appended in
@@ -366,7 +365,7 @@
                         }
                         break;
                     }
-                    case 0x15:
+                    case 21:
                     {
                         if (obj == null)
                         {
@@ -385,11 +384,10 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.TimelinePinDetails> pins = list2;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             DataSerialization.TimelinePinDetails details4 = Read((DataSerialization.TimelinePinDetails)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            pins.Add(details4);
+                            list2.Add(details4);
                         }
                         while (source.TryReadFieldHeader(num2));
                         // A non-null list here means a new list was created and must be stored. An
@@ -401,7 +399,7 @@
                         }
                         break;
                     }
-                    case 0x16:
+                    case 22:
                     {
                         if (obj == null)
                         {
@@ -420,11 +418,10 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.PinTemplate> target = templates;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             DataSerialization.PinTemplate template2 = Read((DataSerialization.PinTemplate)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            target.Add(template2);
+                            templates.Add(template2);
                         }
                         while (source.TryReadFieldHeader(num2));
                         templates2 = ((templates2 != templates) ? templates : null);
@@ -434,7 +431,7 @@
                         }
                         break;
                     }
-                    case 0x17:
+                    case 23:
                     {
                         if (obj == null)
                         {
@@ -455,7 +452,7 @@
                         }
                         break;
                     }
-                    case 0x18:
+                    case 24:
                     {
                         if (obj == null)
                         {
@@ -474,11 +471,10 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.PinDetail> target = objectList;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             DataSerialization.PinDetail detail2 = Read((DataSerialization.PinDetail)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            target.Add(detail2);
+                            objectList.Add(detail2);
                         }
                         while (source.TryReadFieldHeader(num2));
                         objectList2 = ((objectList2 != objectList) ? objectList : null);
@@ -488,7 +484,7 @@
                         }
                         break;
                     }
-                    case 0x19:
+                    case 25:
                     {
                         if (obj == null)
                         {
@@ -507,11 +503,10 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.RestrictionRaceHelperOverride> target = list6;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             DataSerialization.RestrictionRaceHelperOverride override2 = Read((DataSerialization.RestrictionRaceHelperOverride)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            target.Add(override2);
+                            list6.Add(override2);
                         }
                         while (source.TryReadFieldHeader(num2));
                         list5 = ((list5 != list6) ? list6 : null);
@@ -521,7 +516,7 @@
                         }
                         break;
                     }
-                    case 0x1a:
+                    case 26:
                     {
                         if (obj == null)
                         {
@@ -567,7 +562,7 @@
                         }
                         break;
                     }
-                    case 0x1b:
+                    case 27:
                     {
                         if (obj == null)
                         {
@@ -582,7 +577,7 @@
                         }
                         break;
                     }
-                    case 0x1c:
+                    case 28:
                     {
                         if (obj == null)
                         {
@@ -603,7 +598,7 @@
                         }
                         break;
                     }
-                    case 0x1d:
+                    case 29:
                     {
                         if (obj == null)
                         {
@@ -644,7 +639,6 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            Dictionary<string, DataSerialization.ThemeOptionLayoutDetails> target = dictionary3;
                             pair = new KeyValuePair<string, DataSerialization.ThemeOptionLayoutDetails>();
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             KeyValuePair<string, DataSerialization.ThemeOptionLayoutDetails> pair2 = Read(pair, source);
@@ -653,7 +647,7 @@
                             // Dictionary.Add throws on a duplicate key. That covers a key repeated
                             // in the stream and a key already present in a caller-supplied
                             // dictionary, so merging into a populated obj can fail here.
-                            target.Add(entry.Key, entry.Value);
+                            dictionary3.Add(entry.Key, entry.Value);
                         }
                         while (source.TryReadFieldHeader(num2));
                         // As with the lists, the property is only reassigned when a new dictionary
@@ -665,7 +659,7 @@
                         }
                         break;
                     }
-                    case 0x1f:
+                    case 31:
                     {
                         if (obj == null)
                         {
@@ -686,7 +680,7 @@
                         }
                         break;
                     }
-                    case 0x20:
+                    case 32:
                     {
                         if (obj == null)
                         {
@@ -701,7 +695,7 @@
                         }
                         break;
                     }
-                    case 0x21:
+                    case 33:
                     {
                         if (obj == null)
                         {
@@ -713,7 +707,7 @@
                         obj.ThemePrizeCarIsElite = flag;
                         break;
                     }
-                    case 0x22:
+                    case 34:
                     {
                         if (obj == null)
                         {
@@ -731,11 +725,10 @@
                         num2 = source.FieldNumber;
                         do
                         {
-                            List<DataSerialization.ThemeTransition> target = list13;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             DataSerialization.ThemeTransition transition2 = Read((DataSerialization.ThemeTransition)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            target.Add(transition2);
+                            list13.Add(transition2);
                         }
                         while (source.TryReadFieldHeader(num2));
                         list12 = ((list12 != list13) ? list13 : null);
