@@ -13,7 +13,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members silently, so it
 		// throws rather than writing a partial record.
-		if (((object)obj).GetType() != typeof(global::DataSerialization.PinDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinDetail), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::DataSerialization.PinDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinDetail), obj.GetType());
 		{
 			string fieldValue = obj.PinID;
 			// A null string is left out of the stream entirely. On read the property then keeps
@@ -506,7 +506,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 					// Only a dictionary created here because the property was null gets assigned
 					// back. When one already existed, the pairs were added into it in place, so
 					// the assignment is skipped.
-					fieldValue = ((object)oldVal == (object)fieldValue) ? null : fieldValue;
+					fieldValue = (oldVal == fieldValue) ? null : fieldValue;
 					if (fieldValue != null)
 					{
 						obj.Textures = fieldValue;
@@ -540,7 +540,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 						}
 						while (reader.TryReadFieldHeader(num));
 					}
-					fieldValue = ((object)oldVal == (object)fieldValue) ? null : fieldValue;
+					fieldValue = (oldVal == fieldValue) ? null : fieldValue;
 					if (fieldValue != null)
 					{
 						obj.ConditionallySelectedStrings = fieldValue;
@@ -623,7 +623,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else ProtoWriter.ThrowEnumException(writer, (object)value);
+		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
 	/// Any wire number outside 0 to 5 throws rather than producing an undefined enum value.
@@ -631,32 +631,32 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 	private static global::DataSerialization.PinDetail.PinType Read(global::DataSerialization.PinDetail.PinType value, ProtoReader reader)
 	{
 		global::DataSerialization.PinDetail.PinType result = default;
-		int fieldNumber = reader.ReadInt32();
-		if (fieldNumber == 0)
+		int wireValue = reader.ReadInt32();
+		if (wireValue == 0)
 		{
 			result = global::DataSerialization.PinDetail.PinType.SINGLE_PLAYER;
 		}
-		else if (fieldNumber == 1)
+		else if (wireValue == 1)
 		{
 			result = global::DataSerialization.PinDetail.PinType.MULTIPLAYER_SERVERBROWSER;
 		}
-		else if (fieldNumber == 2)
+		else if (wireValue == 2)
 		{
 			result = global::DataSerialization.PinDetail.PinType.MULTIPLAYER_QUICK_MATCH;
 		}
-		else if (fieldNumber == 3)
+		else if (wireValue == 3)
 		{
 			result = global::DataSerialization.PinDetail.PinType.MULTIPLAYER_FRIENDS;
 		}
-		else if (fieldNumber == 4)
+		else if (wireValue == 4)
 		{
 			result = global::DataSerialization.PinDetail.PinType.REWARDS_ACCOUNT;
 		}
-		else if (fieldNumber == 5)
+		else if (wireValue == 5)
 		{
 			result = global::DataSerialization.PinDetail.PinType.MULTIPLAYER_EVENT_ACTIONCREDIT;
 		}
-		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.PinType), (int)fieldNumber);
+		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.PinType), wireValue);
 		return result;
 	}
 	/// <summary>
@@ -706,53 +706,53 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(9, writer);
 		}
-		else ProtoWriter.ThrowEnumException(writer, (object)value);
+		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static global::DataSerialization.PinDetail.TextureKeys Read(global::DataSerialization.PinDetail.TextureKeys value, ProtoReader reader)
 	{
 		global::DataSerialization.PinDetail.TextureKeys result = default;
-		int fieldNumber = reader.ReadInt32();
-		if (fieldNumber == 0)
+		int wireValue = reader.ReadInt32();
+		if (wireValue == 0)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.BACK_NORMAL;
 		}
-		else if (fieldNumber == 1)
+		else if (wireValue == 1)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.BACK_HOVER;
 		}
-		else if (fieldNumber == 2)
+		else if (wireValue == 2)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.BACK_DOWN;
 		}
-		else if (fieldNumber == 3)
+		else if (wireValue == 3)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.FRONT_NORMAL;
 		}
-		else if (fieldNumber == 4)
+		else if (wireValue == 4)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.FRONT_HOVER;
 		}
-		else if (fieldNumber == 5)
+		else if (wireValue == 5)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.FRONT_DOWN;
 		}
-		else if (fieldNumber == 6)
+		else if (wireValue == 6)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.MIDDLE;
 		}
-		else if (fieldNumber == 7)
+		else if (wireValue == 7)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.LOCK;
 		}
-		else if (fieldNumber == 8)
+		else if (wireValue == 8)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.CHECKED_CROSS;
 		}
-		else if (fieldNumber == 9)
+		else if (wireValue == 9)
 		{
 			result = global::DataSerialization.PinDetail.TextureKeys.SUPER_NITROUS;
 		}
-		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.TextureKeys), (int)fieldNumber);
+		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.TextureKeys), wireValue);
 		return result;
 	}
 	/// <summary>
@@ -773,25 +773,25 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else ProtoWriter.ThrowEnumException(writer, (object)value);
+		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static global::DataSerialization.PinDetail.TimelineDirection Read(global::DataSerialization.PinDetail.TimelineDirection value, ProtoReader reader)
 	{
 		global::DataSerialization.PinDetail.TimelineDirection result = default;
-		int fieldNumber = reader.ReadInt32();
-		if (fieldNumber == 0)
+		int wireValue = reader.ReadInt32();
+		if (wireValue == 0)
 		{
 			result = global::DataSerialization.PinDetail.TimelineDirection.TIMELINE_DIRECTION_NONE;
 		}
-		else if (fieldNumber == 1)
+		else if (wireValue == 1)
 		{
 			result = global::DataSerialization.PinDetail.TimelineDirection.TIMELINE_DIRECTION_FORWARD;
 		}
-		else if (fieldNumber == 2)
+		else if (wireValue == 2)
 		{
 			result = global::DataSerialization.PinDetail.TimelineDirection.TIMELINE_DIRECTION_BACKWARD;
 		}
-		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.TimelineDirection), (int)fieldNumber);
+		else reader.ThrowEnumException(typeof(global::DataSerialization.PinDetail.TimelineDirection), wireValue);
 		return result;
 	}
 	/// <summary>
@@ -800,7 +800,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::DataSerialization.PinLock obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::DataSerialization.PinLock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinLock), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::DataSerialization.PinLock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinLock), obj.GetType());
 		{
 			string fieldValue = obj.Type;
 			if (fieldValue != null)
@@ -881,7 +881,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::DataSerialization.PinLockDetails obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::DataSerialization.PinLockDetails)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinLockDetails), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::DataSerialization.PinLockDetails)) TypeModel.ThrowUnexpectedSubtype(typeof(global::DataSerialization.PinLockDetails), obj.GetType());
 		{
 			int fieldValue = obj.IntValue;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
