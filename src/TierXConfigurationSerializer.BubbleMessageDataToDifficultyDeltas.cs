@@ -318,8 +318,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 				DataSerialization.Color colour2 = Read(colour, source);
 				ProtoReader.EndSubItem(subItemToken, source);
-				DataSerialization.Color colour3 = colour2;
-				obj.Colour = colour3;
+				obj.Colour = colour2;
 				break;
 			}
 			default:
@@ -458,12 +457,11 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 				DataSerialization.StringModification stringModification2 = Read(stringModification, source);
 				ProtoReader.EndSubItem(subItemToken, source);
-				DataSerialization.StringModification stringModification3 = stringModification2;
 				// A null result leaves the existing StringModification in place instead of
 				// clearing it.
-				if (stringModification3 != null)
+				if (stringModification2 != null)
 				{
-					obj.StringModification = stringModification3;
+					obj.StringModification = stringModification2;
 				}
 				break;
 			}
@@ -479,10 +477,9 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 				DataSerialization.EligibilityRequirements requirements2 = Read(requirements, source);
 				ProtoReader.EndSubItem(subItemToken, source);
-				DataSerialization.EligibilityRequirements eligibilityRequirements = requirements2;
-				if (eligibilityRequirements != null)
+				if (requirements2 != null)
 				{
-					obj.Requirements = eligibilityRequirements;
+					obj.Requirements = requirements2;
 				}
 				break;
 			}
@@ -559,13 +556,12 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					List<DataSerialization.ConditionallySelectedSnapshots> list5 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 					// Each element is read into a new instance (null passed in), so elements are
 					// always appended and never merged into an existing entry.
 					DataSerialization.ConditionallySelectedSnapshots item = Read((DataSerialization.ConditionallySelectedSnapshots)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					list5.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
 				// Only a freshly created list is assigned back; if the object already owned a
@@ -658,11 +654,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					List<DataSerialization.CarOverride> list5 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 					DataSerialization.CarOverride item = Read((DataSerialization.CarOverride)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					list5.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
 				list4 = ((list4 == list) ? null : list);
@@ -684,11 +679,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 				DataSerialization.EligibilityRequirements requirements2 = Read(requirements, source);
 				ProtoReader.EndSubItem(subItemToken, source);
-				DataSerialization.EligibilityRequirements eligibilityRequirements = requirements2;
 				// A null result keeps the existing requirements.
-				if (eligibilityRequirements != null)
+				if (requirements2 != null)
 				{
-					obj.Requirements = eligibilityRequirements;
+					obj.Requirements = requirements2;
 				}
 				break;
 			}
@@ -759,11 +753,10 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					List<DataSerialization.ConditionallyModifiedString> list5 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 					DataSerialization.ConditionallyModifiedString item = Read((DataSerialization.ConditionallyModifiedString)null, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					list5.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
 				list4 = ((list4 == list) ? null : list);

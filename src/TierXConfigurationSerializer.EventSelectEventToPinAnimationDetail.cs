@@ -66,10 +66,9 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken requirementsToken = ProtoReader.StartSubItem(source);
                     EligibilityRequirements readRequirements = Read(existingRequirements, source);
                     ProtoReader.EndSubItem(requirementsToken, source);
-                    EligibilityRequirements requirements = readRequirements;
                     // The existing reference is replaced only when the nested read returns an
                     // object.
-                    if (requirements != null) value.EventRequirements = requirements;
+                    if (readRequirements != null) value.EventRequirements = readRequirements;
                     continue;
                 default:
                     if (value == null)
@@ -177,18 +176,17 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<FormatStringParameterData> target = list;
                         SubItemToken itemToken = ProtoReader.StartSubItem(source);
                         // Each element starts from null, so every entry is a new object and is
                         // never merged into an earlier one.
                         FormatStringParameterData item = Read((FormatStringParameterData)null, source);
                         ProtoReader.EndSubItem(itemToken, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // When the items went into the list already attached, assigning it back is
                     // skipped. Only a newly created list is stored on the object.
-                    original = ((object)original == (object)list ? null : list);
+                    original = (original == list ? null : list);
                     if (original != null) value.StringFormatParameters = original;
                     continue;
                 default:
@@ -391,16 +389,15 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<PopupData> target = list;
                         SubItemToken itemToken = ProtoReader.StartSubItem(source);
                         PopupData item = Read((PopupData)null, source);
                         ProtoReader.EndSubItem(itemToken, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // A list created here is stored on the object. A list that already existed was
                     // changed in place and needs no assignment.
-                    original = ((object)original == (object)list ? null : list);
+                    original = (original == list ? null : list);
                     if (original != null) value.entryPopups = original;
                     continue;
                 default:
@@ -576,8 +573,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken preRaceToken = ProtoReader.StartSubItem(source);
                     ConditionallySelectedString readPreRace = Read(existingPreRace, source);
                     ProtoReader.EndSubItem(preRaceToken, source);
-                    ConditionallySelectedString conditionalPreRace = readPreRace;
-                    if (conditionalPreRace != null) value.ConditionalPreRaceSceneID = conditionalPreRace;
+                    if (readPreRace != null) value.ConditionalPreRaceSceneID = readPreRace;
                     continue;
                 case 6: // ConditionalPostRaceWinSceneID
                     if (value == null)
@@ -589,8 +585,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken postRaceWinToken = ProtoReader.StartSubItem(source);
                     ConditionallySelectedString readPostRaceWin = Read(existingPostRaceWin, source);
                     ProtoReader.EndSubItem(postRaceWinToken, source);
-                    ConditionallySelectedString conditionalPostRaceWin = readPostRaceWin;
-                    if (conditionalPostRaceWin != null) value.ConditionalPostRaceWinSceneID = conditionalPostRaceWin;
+                    if (readPostRaceWin != null) value.ConditionalPostRaceWinSceneID = readPostRaceWin;
                     continue;
                 case 7: // ConditionalPostRaceLoseSceneID
                     if (value == null)
@@ -602,8 +597,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken postRaceLoseToken = ProtoReader.StartSubItem(source);
                     ConditionallySelectedString readPostRaceLose = Read(existingPostRaceLose, source);
                     ProtoReader.EndSubItem(postRaceLoseToken, source);
-                    ConditionallySelectedString conditionalPostRaceLose = readPostRaceLose;
-                    if (conditionalPostRaceLose != null) value.ConditionalPostRaceLoseSceneID = conditionalPostRaceLose;
+                    if (readPostRaceLose != null) value.ConditionalPostRaceLoseSceneID = readPostRaceLose;
                     continue;
                 case 8: // ConditionalIntroSceneID
                     if (value == null)
@@ -615,8 +609,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken introToken = ProtoReader.StartSubItem(source);
                     ConditionallySelectedString readIntro = Read(existingIntro, source);
                     ProtoReader.EndSubItem(introToken, source);
-                    ConditionallySelectedString conditionalIntro = readIntro;
-                    if (conditionalIntro != null) value.ConditionalIntroSceneID = conditionalIntro;
+                    if (readIntro != null) value.ConditionalIntroSceneID = readIntro;
                     continue;
                 case 9: // PostRaceRequirements
                     if (value == null)
@@ -630,8 +623,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken postRaceRequirementsToken = ProtoReader.StartSubItem(source);
                     EligibilityRequirements readPostRaceRequirements = Read(existingPostRaceRequirements, source);
                     ProtoReader.EndSubItem(postRaceRequirementsToken, source);
-                    EligibilityRequirements postRaceRequirements = readPostRaceRequirements;
-                    if (postRaceRequirements != null) value.PostRaceRequirements = postRaceRequirements;
+                    if (readPostRaceRequirements != null) value.PostRaceRequirements = readPostRaceRequirements;
                     continue;
                 case 10: // PreRaceRequirements
                     if (value == null)
@@ -643,8 +635,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken preRaceRequirementsToken = ProtoReader.StartSubItem(source);
                     EligibilityRequirements readPreRaceRequirements = Read(existingPreRaceRequirements, source);
                     ProtoReader.EndSubItem(preRaceRequirementsToken, source);
-                    EligibilityRequirements preRaceRequirements = readPreRaceRequirements;
-                    if (preRaceRequirements != null) value.PreRaceRequirements = preRaceRequirements;
+                    if (readPreRaceRequirements != null) value.PreRaceRequirements = readPreRaceRequirements;
                     continue;
                 case 11: // IntroRequirements
                     if (value == null)
@@ -656,8 +647,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken introRequirementsToken = ProtoReader.StartSubItem(source);
                     EligibilityRequirements readIntroRequirements = Read(existingIntroRequirements, source);
                     ProtoReader.EndSubItem(introRequirementsToken, source);
-                    EligibilityRequirements introRequirements = readIntroRequirements;
-                    if (introRequirements != null) value.IntroRequirements = introRequirements;
+                    if (readIntroRequirements != null) value.IntroRequirements = readIntroRequirements;
                     continue;
                 default:
                     if (value == null)
@@ -788,8 +778,7 @@ public sealed partial class TierXConfigurationSerializer : TypeModel
                     SubItemToken requirementsToken = ProtoReader.StartSubItem(source);
                     EligibilityRequirements readRequirements = Read(existingRequirements, source);
                     ProtoReader.EndSubItem(requirementsToken, source);
-                    EligibilityRequirements requirements = readRequirements;
-                    if (requirements != null) value.AnimationRequirements = requirements;
+                    if (readRequirements != null) value.AnimationRequirements = readRequirements;
                     continue;
                 default:
                     if (value == null)

@@ -442,11 +442,10 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     PinSchedulerAIDriverOverrides _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    PinSchedulerAIDriverOverrides _item = _read;
                     // A null result leaves the existing reference alone.
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.AIDriverOverrides = _item;
+                        obj.AIDriverOverrides = _read;
                     }
                     continue;
                 }
@@ -463,10 +462,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     NarrativeSceneForEventData _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    NarrativeSceneForEventData _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.Narrative = _item;
+                        obj.Narrative = _read;
                     }
                     continue;
                 }
@@ -483,10 +481,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     EligibilityRequirements _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    EligibilityRequirements _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.Requirements = _item;
+                        obj.Requirements = _read;
                     }
                     continue;
                 }
@@ -551,10 +548,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     BubbleMessageData _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    BubbleMessageData _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.PinBubbleMessage = _item;
+                        obj.PinBubbleMessage = _read;
                     }
                     continue;
                 }
@@ -644,8 +640,7 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     Vector3 _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    Vector3 _item = _read;
-                    obj.AppearAnimationInitialScale = _item;
+                    obj.AppearAnimationInitialScale = _read;
                     continue;
                 }
                 case 18:
@@ -711,7 +706,6 @@ using DataSerialization;
                     int _fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<CarOverride> _target = _field;
                         SubItemToken _token = ProtoReader.StartSubItem(reader);
                         // Each car override is read into a fresh instance, because a default of
                         // null is passed in. Overrides never merge with earlier list entries.
@@ -719,7 +713,7 @@ using DataSerialization;
                         ProtoReader.EndSubItem(_token, reader);
                         // Entries are added in stream order. The reader does not check for
                         // duplicates, so a repeated override becomes a second entry.
-                        _target.Add(_carOverride);
+                        _field.Add(_carOverride);
                     } while(reader.TryReadFieldHeader(_fieldNumber));
                     if(!object.ReferenceEquals(_assigned, _field))
                     {
@@ -748,10 +742,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     ProgressionVisualisation _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    ProgressionVisualisation _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.ProgressionVisualisation = _item;
+                        obj.ProgressionVisualisation = _read;
                     }
                     continue;
                 }
@@ -799,10 +792,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     ChoiceScreenInfo _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    ChoiceScreenInfo _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.ChoiceScreen = _item;
+                        obj.ChoiceScreen = _read;
                     }
                     continue;
                 }
@@ -984,10 +976,9 @@ using DataSerialization;
                     SubItemToken _token = ProtoReader.StartSubItem(reader);
                     EligibilityRequirements _read = Read(_value, reader);
                     ProtoReader.EndSubItem(_token, reader);
-                    EligibilityRequirements _item = _read;
-                    if(_item != null)
+                    if(_read != null)
                     {
-                        obj.SoundRequirements = _item;
+                        obj.SoundRequirements = _read;
                     }
                     continue;
                 }
