@@ -13,10 +13,8 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       Dictionary<string,global::DataSerialization.PopupData> lookup = obj.PopUpLookup;
       if (lookup != null)
       {
-        Dictionary<string,global::DataSerialization.PopupData>.Enumerator ien = lookup.GetEnumerator();
-        while (ien.MoveNext())
+        foreach (KeyValuePair<string,global::DataSerialization.PopupData> pair in lookup)
         {
-          KeyValuePair<string,global::DataSerialization.PopupData> pair = ien.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           // Each entry is a KeyValuePair struct. Passing null means no reference tracking is
           // attempted for a value type, while the entry is still length-prefixed like any
@@ -30,12 +28,12 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
 
     private static global::DataSerialization.PopUpConfiguration Read(global::DataSerialization.PopUpConfiguration obj, ProtoBuf.ProtoReader source)
     {
-      int num;
+      int field;
       // ReadFieldHeader returns zero at the end of the current sub-item or stream, which ends the
       // loop. The object is then finished with whatever fields were present.
-      while ((num = source.ReadFieldHeader()) > 0)
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if (obj == null)
@@ -128,10 +126,8 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       List<global::DataSerialization.FormatStringData> bodyText = obj.BodyText;
       if (bodyText != null)
       {
-        List<global::DataSerialization.FormatStringData>.Enumerator ien = bodyText.GetEnumerator();
-        while (ien.MoveNext())
+        foreach (global::DataSerialization.FormatStringData item in bodyText)
         {
-          global::DataSerialization.FormatStringData item = ien.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
           // Each body entry is written as a length-prefixed sub-message under field 4, once per
           // list element, in list order.
@@ -220,10 +216,8 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       List<global::DataSerialization.PopupDataButtonAction> confirmActions = obj.ConfirmActions;
       if (confirmActions != null)
       {
-        List<global::DataSerialization.PopupDataButtonAction>.Enumerator ien = confirmActions.GetEnumerator();
-        while (ien.MoveNext())
+        foreach (global::DataSerialization.PopupDataButtonAction item in confirmActions)
         {
-          global::DataSerialization.PopupDataButtonAction item = ien.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -233,10 +227,8 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       List<global::DataSerialization.PopupDataButtonAction> cancelActions = obj.CancelActions;
       if (cancelActions != null)
       {
-        List<global::DataSerialization.PopupDataButtonAction>.Enumerator ien = cancelActions.GetEnumerator();
-        while (ien.MoveNext())
+        foreach (global::DataSerialization.PopupDataButtonAction item in cancelActions)
         {
-          global::DataSerialization.PopupDataButtonAction item = ien.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -257,10 +249,10 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       // treatment right after NoteObject.
       if (obj != null)
         obj.Init();
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if (obj == null)
@@ -632,10 +624,10 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
 
     private static global::DataSerialization.PopupDataButtonAction Read(global::DataSerialization.PopupDataButtonAction obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if (obj == null)
@@ -708,10 +700,8 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
       List<string> sequenceIds = obj.SequenceIDs;
       if (sequenceIds != null)
       {
-        List<string>.Enumerator ien = sequenceIds.GetEnumerator();
-        while (ien.MoveNext())
+        foreach (string item in sequenceIds)
         {
-          string item = ien.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(item, dest);
         }
@@ -726,10 +716,10 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
 
     private static global::DataSerialization.ProgressionVisualisation Read(global::DataSerialization.ProgressionVisualisation obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if (obj == null)
@@ -829,10 +819,10 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
 
     private static global::DataSerialization.PushScreenAction Read(global::DataSerialization.PushScreenAction obj, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if (obj == null)
