@@ -9,18 +9,18 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
         // Only the exact type is accepted. A subclass would lose its extra members, so it throws
         // instead.
         if (obj.GetType() != typeof(global::DataSerialization.EligibilityCondition)) ThrowUnexpectedSubtype(typeof(global::DataSerialization.EligibilityCondition), obj.GetType());
-        string fieldValue2 = obj.Type;
-        if (fieldValue2 != null) {
+        string fieldValue1 = obj.Type;
+        if (fieldValue1 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(fieldValue2, writer);
+            ProtoBuf.ProtoWriter.WriteString(fieldValue1, writer);
         }
         // Details is nested as a length-prefixed sub-message under field 2. A null Details writes
         // nothing, and the reader then keeps its own value.
-        global::DataSerialization.EligibilityConditionDetails fieldValue3 = obj.Details;
-        if (fieldValue3 != null) {
+        global::DataSerialization.EligibilityConditionDetails fieldValue2 = obj.Details;
+        if (fieldValue2 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken st2 = ProtoBuf.ProtoWriter.StartSubItem(fieldValue3, writer);
-            Write(fieldValue3, writer);
+            ProtoBuf.SubItemToken st2 = ProtoBuf.ProtoWriter.StartSubItem(fieldValue2, writer);
+            Write(fieldValue2, writer);
             ProtoBuf.ProtoWriter.EndSubItem(st2, writer);
         }
     }
@@ -121,55 +121,55 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
         DateTime fieldValue11 = obj.MinDateTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
         ProtoBuf.BclHelpers.WriteDateTime(fieldValue11, writer);
-        // The local variable numbering drifts from here on, but the field numbers are the real
-        // wire contract. MaxDateTime is field 12, MinTime is 13, and so on up to MatchRequirment
-        // at 25. Renumbering any of them breaks data that is already stored.
-        DateTime fieldValue13 = obj.MaxDateTime;
+        // The field numbers are the wire contract. MaxDateTime is field 12, MinTime is 13, and so
+        // on up to MatchRequirment at 25. Renumbering any of them breaks data that is already
+        // stored.
+        DateTime fieldValue12 = obj.MaxDateTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-        ProtoBuf.BclHelpers.WriteDateTime(fieldValue13, writer);
-        string fieldValue14 = obj.MinTime;
-        if (fieldValue14 != null) {
+        ProtoBuf.BclHelpers.WriteDateTime(fieldValue12, writer);
+        string fieldValue13 = obj.MinTime;
+        if (fieldValue13 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(fieldValue13, writer);
+        }
+        string fieldValue14 = obj.MaxTime;
+        if (fieldValue14 != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue14, writer);
         }
-        string fieldValue15 = obj.MaxTime;
+        string fieldValue15 = obj.StringValue;
         if (fieldValue15 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue15, writer);
         }
-        string fieldValue16 = obj.StringValue;
+        string fieldValue16 = obj.SequenceID;
         if (fieldValue16 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue16, writer);
         }
-        string fieldValue17 = obj.SequenceID;
+        string fieldValue17 = obj.EventType;
         if (fieldValue17 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue17, writer);
         }
-        string fieldValue18 = obj.EventType;
+        string fieldValue18 = obj.ThemeID;
         if (fieldValue18 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue18, writer);
         }
-        string fieldValue19 = obj.ThemeID;
+        string fieldValue19 = obj.GameMode;
         if (fieldValue19 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(fieldValue19, writer);
         }
-        string fieldValue20 = obj.GameMode;
-        if (fieldValue20 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(fieldValue20, writer);
-        }
-        int fieldValue21 = obj.IntValue;
+        int fieldValue20 = obj.IntValue;
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(fieldValue21, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(fieldValue20, writer);
         // String items are written unpacked, one field 21 header per item. Order is preserved and
         // an empty list writes nothing, so on read it stays as constructed.
-        List<string> fieldValue22 = obj.StringValues;
-        if (fieldValue22 != null) {
-            List<string> stringValues = fieldValue22;
+        List<string> fieldValue21 = obj.StringValues;
+        if (fieldValue21 != null) {
+            List<string> stringValues = fieldValue21;
             foreach (string item in stringValues) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(item, writer);
@@ -177,9 +177,9 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
         }
         // Integer items are written unpacked, one field 22 header each. The reader also accepts
         // the packed form, so either encoding from another writer loads correctly.
-        List<int> fieldValue23 = obj.IntValues;
-        if (fieldValue23 != null) {
-            List<int> intValues = fieldValue23;
+        List<int> fieldValue22 = obj.IntValues;
+        if (fieldValue22 != null) {
+            List<int> intValues = fieldValue22;
             foreach (int item2 in intValues)
             {
                 {
@@ -188,19 +188,19 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                 }
             }
         }
-        bool fieldValue24 = obj.Won;
+        bool fieldValue23 = obj.Won;
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(fieldValue24, writer);
-        global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment fieldValue25 = obj.MatchRequirmentEnum;
+        ProtoBuf.ProtoWriter.WriteBoolean(fieldValue23, writer);
+        global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment fieldValue24 = obj.MatchRequirmentEnum;
         // A value equal to the enum's default is not written at all. Only non-default values reach
         // the switch, so the case below that matches the default value is written only if that
         // member is not the default.
-        if (fieldValue25 != default(global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment)) {
+        if (fieldValue24 != default(global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
             // The wire numbers are fixed at Any 0, One 1, All 2, whatever numeric values the enum
             // members actually have. Reordering the enum is fine, but changing this table breaks
             // stored data.
-            switch (fieldValue25) {
+            switch (fieldValue24) {
                 case global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment.Any: 
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
@@ -213,16 +213,16 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                 // Any enum value outside the three known members, such as a cast integer, throws
                 // instead of being written silently.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue25);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, fieldValue24);
                     break;
             }
         }
         // The string form of the match requirement is stored separately under field 25. Nothing
         // here keeps it consistent with the enum in field 24.
-        string fieldValue26 = obj.MatchRequirment;
-        if (fieldValue26 != null) {
+        string fieldValue25 = obj.MatchRequirment;
+        if (fieldValue25 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(fieldValue26, writer);
+            ProtoBuf.ProtoWriter.WriteString(fieldValue25, writer);
         }
     }
 
@@ -298,62 +298,62 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                     break;
                 case 12:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    DateTime fieldValue13 = ProtoBuf.BclHelpers.ReadDateTime(reader);
-                    obj.MaxDateTime = fieldValue13;
+                    DateTime fieldValue12 = ProtoBuf.BclHelpers.ReadDateTime(reader);
+                    obj.MaxDateTime = fieldValue12;
                     break;
                 case 13:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue14 = reader.ReadString();
-                    if (fieldValue14 != null) {
-                        obj.MinTime = fieldValue14;
+                    string fieldValue13 = reader.ReadString();
+                    if (fieldValue13 != null) {
+                        obj.MinTime = fieldValue13;
                     }
                     break;
                 case 14:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue15 = reader.ReadString();
-                    if (fieldValue15 != null) {
-                        obj.MaxTime = fieldValue15;
+                    string fieldValue14 = reader.ReadString();
+                    if (fieldValue14 != null) {
+                        obj.MaxTime = fieldValue14;
                     }
                     break;
                 case 15:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue16 = reader.ReadString();
-                    if (fieldValue16 != null) {
-                        obj.StringValue = fieldValue16;
+                    string fieldValue15 = reader.ReadString();
+                    if (fieldValue15 != null) {
+                        obj.StringValue = fieldValue15;
                     }
                     break;
                 case 16:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue17 = reader.ReadString();
-                    if (fieldValue17 != null) {
-                        obj.SequenceID = fieldValue17;
+                    string fieldValue16 = reader.ReadString();
+                    if (fieldValue16 != null) {
+                        obj.SequenceID = fieldValue16;
                     }
                     break;
                 case 17:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue18 = reader.ReadString();
-                    if (fieldValue18 != null) {
-                        obj.EventType = fieldValue18;
+                    string fieldValue17 = reader.ReadString();
+                    if (fieldValue17 != null) {
+                        obj.EventType = fieldValue17;
                     }
                     break;
                 case 18:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue19 = reader.ReadString();
-                    if (fieldValue19 != null) {
-                        obj.ThemeID = fieldValue19;
+                    string fieldValue18 = reader.ReadString();
+                    if (fieldValue18 != null) {
+                        obj.ThemeID = fieldValue18;
                     }
                     break;
                 case 19:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue20 = reader.ReadString();
-                    if (fieldValue20 != null) {
-                        obj.GameMode = fieldValue20;
+                    string fieldValue19 = reader.ReadString();
+                    if (fieldValue19 != null) {
+                        obj.GameMode = fieldValue19;
                     }
                     break;
                 case 20:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    int fieldValue21 = reader.ReadInt32();
-                    obj.IntValue = fieldValue21;
+                    int fieldValue20 = reader.ReadInt32();
+                    obj.IntValue = fieldValue20;
                     break;
                 case 21:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -375,9 +375,9 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                     while (reader.TryReadFieldHeader(field));
                     // The property is only set when a new list had to be created. An existing list
                     // was filled in place, so reassigning it would change nothing.
-                    List<string> fieldValue22 = ((object)originalStringValues == (object)stringValues) ? null : stringValues;
-                    if (fieldValue22 != null) {
-                        obj.StringValues = fieldValue22;
+                    List<string> fieldValue21 = (originalStringValues == stringValues) ? null : stringValues;
+                    if (fieldValue21 != null) {
+                        obj.StringValues = fieldValue21;
                     }
                     break;
                 case 22:
@@ -406,15 +406,15 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                         }
                         ProtoBuf.ProtoReader.EndSubItem(st22, reader);
                     }
-                    List<int> fieldValue23 = ((object)originalIntValues == (object)intValues) ? null : intValues;
-                    if (fieldValue23 != null) {
-                        obj.IntValues = fieldValue23;
+                    List<int> fieldValue22 = (originalIntValues == intValues) ? null : intValues;
+                    if (fieldValue22 != null) {
+                        obj.IntValues = fieldValue22;
                     }
                     break;
                 case 23:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    bool fieldValue24 = reader.ReadBoolean();
-                    obj.Won = fieldValue24;
+                    bool fieldValue23 = reader.ReadBoolean();
+                    obj.Won = fieldValue23;
                     break;
                 case 24:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -437,14 +437,14 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                             reader.ThrowEnumException(typeof(global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment), matchValue);
                             break;
                     }
-                    global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment fieldValue25 = matchRequirement;
-                    obj.MatchRequirmentEnum = fieldValue25;
+                    global::DataSerialization.EligibilityConditionDetails.ConditionMatchRequirment fieldValue24 = matchRequirement;
+                    obj.MatchRequirmentEnum = fieldValue24;
                     break;
                 case 25:
                     if (obj == null) { obj = new global::DataSerialization.EligibilityConditionDetails(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    string fieldValue26 = reader.ReadString();
-                    if (fieldValue26 != null) {
-                        obj.MatchRequirment = fieldValue26;
+                    string fieldValue25 = reader.ReadString();
+                    if (fieldValue25 != null) {
+                        obj.MatchRequirment = fieldValue25;
                     }
                     break;
                 default:
@@ -542,7 +542,7 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                     }
                     while (reader.TryReadFieldHeader(field));
                     // The property is reassigned only when a new list was built here.
-                    List<global::DataSerialization.EligibilityRequirements.PossibleGameState> fieldValue2 = ((object)originalStates == (object)fieldValue1) ? null : fieldValue1;
+                    List<global::DataSerialization.EligibilityRequirements.PossibleGameState> fieldValue2 = (originalStates == fieldValue1) ? null : fieldValue1;
                     if (fieldValue2 != null) {
                         obj.PossibleGameStates = fieldValue2;
                     }
@@ -598,7 +598,7 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
                         fieldValue1.Add(item);
                     }
                     while (reader.TryReadFieldHeader(field));
-                    List<global::DataSerialization.EligibilityCondition> fieldValue2 = ((object)originalConditions == (object)fieldValue1) ? null : fieldValue1;
+                    List<global::DataSerialization.EligibilityCondition> fieldValue2 = (originalConditions == fieldValue1) ? null : fieldValue1;
                     if (fieldValue2 != null) {
                         obj.Conditions = fieldValue2;
                     }
@@ -619,29 +619,29 @@ public sealed partial class TierXConfigurationSerializer : ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::DataSerialization.EventSelectEvent obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::DataSerialization.EventSelectEvent)) ThrowUnexpectedSubtype(typeof(global::DataSerialization.EventSelectEvent), obj.GetType());
-        string fieldValue2 = obj.FunctionName;
-        if (fieldValue2 != null) {
+        string fieldValue1 = obj.FunctionName;
+        if (fieldValue1 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(fieldValue2, writer);
+            ProtoBuf.ProtoWriter.WriteString(fieldValue1, writer);
         }
-        float fieldValue3 = obj.EventTime;
+        float fieldValue2 = obj.EventTime;
         // An EventTime of exactly 0.0f is not written. On read, a missing field 2 leaves EventTime
         // at the value the constructor gave it. A -0.0f also compares equal to 0.0f, so it is
         // dropped too.
-        if(fieldValue3 != 0.0f)
+        if(fieldValue2 != 0.0f)
         {
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(fieldValue3, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(fieldValue2, writer);
             }
         }
         // The requirements go out as a length-prefixed sub-message under field 3, so a reader can
         // skip it as one block.
-        global::DataSerialization.EligibilityRequirements fieldValue4 = obj.EventRequirements;
-        if (fieldValue4 != null) {
+        global::DataSerialization.EligibilityRequirements fieldValue3 = obj.EventRequirements;
+        if (fieldValue3 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken st2 = ProtoBuf.ProtoWriter.StartSubItem(fieldValue4, writer);
-            Write(fieldValue4, writer);
+            ProtoBuf.SubItemToken st2 = ProtoBuf.ProtoWriter.StartSubItem(fieldValue3, writer);
+            Write(fieldValue3, writer);
             ProtoBuf.ProtoWriter.EndSubItem(st2, writer);
         }
     }
